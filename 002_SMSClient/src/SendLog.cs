@@ -1,0 +1,82 @@
+using System;
+using System.Net.Mail;
+using System.Net.Mime;
+using System.IO;
+using SMSClient.Classes;
+
+namespace SMSClient
+{
+    public class SendLog
+    {
+        public void SendErrorLog()
+        {
+            SendErrorLog("");
+        }
+
+        /// <summary>
+        /// This emails rolling.log and does nothing if the file is absent. Every failure is logged
+        /// through Utilities.LogException and never reaches the caller.
+        /// </summary>
+        public void SendErrorLog(string logMessage)
+        {
+            string logFilePath;
+
+            logFilePath = "rolling.log";
+
+            try
+            {
+                if (File.Exists(logFilePath))
+                {
+                    clsSMSClient SMSClient = new clsSMSClient();
+
+                    SMSClient.ReadConfiguration();
+
+                    // With no configured address, the sender is the OS version followed by the
+                    // user name.
+                    MailMessage message =
+                        new MailMessage(
+                            SMSClient.EmailAddress == null ? string.Format("{0}{1}", Environment.OSVersion, Environment.UserName) : SMSClient.EmailAddress,
+                            "support@errorlogs.example",
+                            "SMSClient Error Log " + logMessage,
+                            "See the attached error log.");
+
+                    // The log is attached from an overwritten copy, while its dates come from the
+                    // original file.
+                    File.Copy(logFilePath, "ErrorLog.log", true);
+
+                    Attachment data = new Attachment("ErrorLog.log", MediaTypeNames.Application.Octet);
+
+                    ContentDisposition disposition = data.ContentDisposition;
+                    disposition.CreationDate = File.GetCreationTime(logFilePath);
+                    disposition.ModificationDate = File.GetLastWriteTime(logFilePath);
+                    disposition.ReadDate = File.GetLastAccessTime(logFilePath);
+
+                    message.Attachments.Add(data);
+
+                    SmtpClient client = new SmtpClient("smtp.errorlogs.example");
+
+                    try
+                    {
+                        client.Send(message);
+                    }
+                    catch (Exception ex)
+                    {
+                        // The send error is rewrapped here, and the outer catch then logs it.
+                        throw new Exception(string.Format("Exception when sending error log. Message: {0}\nSource: {1}\nStack: {2}\nData: {3}",
+                            ex.Message, ex.Source, ex.StackTrace, ex.Data));
+                    }
+
+                    // Disposing the attachment releases its stream before the copy is deleted.
+                    data.Dispose();
+
+                    File.Delete("ErrorLog.log");
+                }
+            }
+            catch (Exception ex)
+            {
+                Utilities.LogException(ex, false);
+            }
+        }
+
+    }
+}
