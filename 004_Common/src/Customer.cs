@@ -494,10 +494,10 @@ namespace Common
         }
 
         /// <summary>
-        /// The Or composition passes the property when either the length check or the e-mail
-        /// pattern passes. Its message is reported when both fail.
+        /// Same rule as AccountsEmail: either empty or matching the e-mail pattern. The Or
+        /// composition's message is reported when both fail.
         /// </summary>
-        [StringLengthValidator(0, 50, MessageTemplate = "The email address is not in a valid format")]
+        [StringLengthValidator(0, MessageTemplate = "The email address is not in a valid format")]
         [ValidatorComposition(CompositionType.Or, MessageTemplate = "The email address is not in a valid format")]
         [RegexValidator(@"\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*", MessageTemplate = "The email address is not in a valid format")]
         public virtual string Email

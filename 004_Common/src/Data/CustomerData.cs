@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using System.IO;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
@@ -530,14 +531,14 @@ namespace Common.Data
             if (customerImport.ErrorManager.ErrorCount > 0)
             {
                 // Strips the last three path segments from CommonAppDataPath. Each step cuts
-                // CommonAppDataPath at the last backslash of the previous, shorter result. For
+                // CommonAppDataPath at the last path separator of the previous, shorter result. For
                 // example, C:\ProgramData\X\Y\1.0 becomes C:\ProgramData\X\Y, then
                 // C:\ProgramData\X, then C:\ProgramData. The error file is therefore written that
                 // many levels above the per-version data folder.
-                String currentRoot = Application.CommonAppDataPath.Substring(0, Application.CommonAppDataPath.LastIndexOf("\\"));
-                currentRoot = Application.CommonAppDataPath.Substring(0, currentRoot.LastIndexOf("\\"));
-                currentRoot = Application.CommonAppDataPath.Substring(0, currentRoot.LastIndexOf("\\"));
-                customerImport.ErrorManager.SaveErrors(currentRoot + "\\PastelImportErrors.txt");
+                String currentRoot = Application.CommonAppDataPath.Substring(0, Application.CommonAppDataPath.LastIndexOf(Path.DirectorySeparatorChar));
+                currentRoot = Application.CommonAppDataPath.Substring(0, currentRoot.LastIndexOf(Path.DirectorySeparatorChar));
+                currentRoot = Application.CommonAppDataPath.Substring(0, currentRoot.LastIndexOf(Path.DirectorySeparatorChar));
+                customerImport.ErrorManager.SaveErrors(Path.Combine(currentRoot, "PastelImportErrors.txt"));
 
                 return false;
             }

@@ -10,7 +10,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
 using Microsoft.Practices.EnterpriseLibrary.ExceptionHandling;
 using DevExpress.XtraGrid.Views.Base;
-using Customers;
 using System.Data;
 
 namespace SMSClient.Classes
