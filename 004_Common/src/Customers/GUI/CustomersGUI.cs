@@ -117,7 +117,7 @@ namespace Common.Customers.GUI
             _Form.ShowDialog();
         }
         // EDIT EXISTING CUSTOMER
-        public void EditCustomer(Common.Customers.Customer customer)
+        public void EditCustomer(Common.Customer customer)
         {
             // DISPLAY THE CUSTOMER MAINTENANCE FORM
             frmCustomers _Form = new frmCustomers();

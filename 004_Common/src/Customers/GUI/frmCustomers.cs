@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using BaseClass.GUI;
 using FileHelpers;
 using System.Net.Mail;
 using System.Data.SqlClient;
@@ -12,21 +11,8 @@ namespace Common.Customers.GUI
     partial class frmCustomers : XtraForm
     {        
         /// <summary>
-        /// Selects which add, edit or delete action a popup menu request stands for. The explicit
-        /// values 0, 1 and 2 fix each member to a number, so casts between int and popupItems keep
-        /// their meaning only while this order and these values stay as they are.
-        /// </summary>
-        enum popupItems
-        {
-            Add = 0,
-            Edit = 1,
-            Delete = 2
-        }
-
-        /// <summary>
-        /// new popupItems() gives the enum's zero value, so until something assigns this field it
-        /// reads as Add rather than as "no action chosen". Code that checks the field has no
-        /// separate unset state to test for.
+        /// new popupItems() gives the enum's zero value, None, so until something assigns this
+        /// field it reads as "no lookup chosen".
         /// </summary>
         popupItems _popupItem = new popupItems();        
 
