@@ -18,8 +18,9 @@ namespace SMSClient
             {
                 InitializeComponent();
 
-                //Subscribe to event raised from send SMS form
+                //Subscribe to event raised from send SMS form, until the form is gone
                 EventBroker.MessageSent += new EventBroker.MessageSentEventHandler(EventBroker_MessageSent);
+                Disposed += delegate { EventBroker.MessageSent -= new EventBroker.MessageSentEventHandler(EventBroker_MessageSent); };
             }
             catch (Exception ex)
             {
@@ -31,12 +32,14 @@ namespace SMSClient
         private void EventBroker_MessageSent(object sender, EventArgs e)
         {
             // When the event comes from a non-UI thread, the handler re-enters itself on the
-            // form's thread through Invoke.
+            // form's thread through Invoke, and refreshes the grid there.
             if (gridControlJobHistory.InvokeRequired)
             {
                 SetGridRefreshCallback d = new SetGridRefreshCallback(EventBroker_MessageSent);
                 this.Invoke(d, new object[] { sender, e });
             }
+            else
+                RefreshGrid();
         }
 
         private void frmHistory_Load(object sender, EventArgs e)

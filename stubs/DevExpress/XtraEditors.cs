@@ -18,10 +18,23 @@ namespace DevExpress.XtraEditors
     public class XtraForm : Form
     {
         private readonly UserLookAndFeel _LookAndFeel = new UserLookAndFeel();
+        private bool _Disposing;
 
         public UserLookAndFeel LookAndFeel
         {
             get { return _LookAndFeel; }
+        }
+
+        /// <summary>
+        /// Disposes once: a Dispose called again, for example from a Disposed handler, does
+        /// nothing.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (_Disposing)
+                return;
+            _Disposing = true;
+            base.Dispose(disposing);
         }
     }
 

@@ -149,19 +149,21 @@ namespace DevExpress.XtraLayout
             if (Control == null)
                 return;
             hidden = hidden || IsHidden;
-            Rectangle bounds = new Rectangle(origin.X + Location.X, origin.Y + Location.Y, Size.Width, Size.Height);
+            Rectangle bounds = owner.Scale(new Rectangle(Location, Size));
+            bounds.Offset(origin);
             int textWidth = 0;
             if (TextVisible && !string.IsNullOrEmpty(Text))
             {
                 if (_Caption == null)
                     _Caption = new Label { AutoSize = false, TextAlign = ContentAlignment.MiddleLeft };
-                _Caption.Text = Text.Replace(":", "") + ":";
-                textWidth = TextSize.Width > 0 ? TextSize.Width : TextRenderer.MeasureText(_Caption.Text, _Caption.Font).Width;
+                _Caption.Text = Text;
+                // The caption keeps the designer's width, or more where this system's font needs it.
+                textWidth = Math.Max(owner.Scale(new Rectangle(Point.Empty, TextSize)).Width, TextRenderer.MeasureText(_Caption.Text, _Caption.Font).Width);
                 if (_Caption.Parent != host)
                     host.Controls.Add(_Caption);
                 _Caption.SetBounds(bounds.X + 2, bounds.Y + 2, textWidth, Math.Min(20, Math.Max(bounds.Height - 4, 1)));
                 _Caption.Visible = !hidden;
-                textWidth += Math.Max(TextToControlDistance, 5);
+                textWidth += owner.Scale(new Rectangle(0, 0, Math.Max(TextToControlDistance, 5), 0)).Width;
             }
             if (Control.Parent != host)
                 host.Controls.Add(Control);
@@ -221,7 +223,9 @@ namespace DevExpress.XtraLayout
         internal override void Arrange(LayoutControl owner, Control host, Point origin, bool hidden)
         {
             hidden = hidden || IsHidden;
-            Point client = new Point(origin.X + Location.X, origin.Y + Location.Y);
+            Rectangle bounds = owner.Scale(new Rectangle(Location, Size));
+            bounds.Offset(origin);
+            Point client = bounds.Location;
             if (GroupBordersVisible && TextVisible)
             {
                 if (_Box == null)
@@ -229,7 +233,7 @@ namespace DevExpress.XtraLayout
                 _Box.Text = Text;
                 if (_Box.Parent != host)
                     host.Controls.Add(_Box);
-                _Box.SetBounds(client.X + 2, client.Y + 2, Size.Width - 4, Size.Height - 4);
+                _Box.SetBounds(bounds.X + 2, bounds.Y + 2, bounds.Width - 4, bounds.Height - 4);
                 _Box.Visible = !hidden;
                 _Box.SendToBack();
                 client.Offset(12, 26);
@@ -262,6 +266,7 @@ namespace DevExpress.XtraLayout
     public class TabbedControlGroup : BaseLayoutItem
     {
         private readonly TabbedGroupPageCollection _TabPages = new TabbedGroupPageCollection();
+        private readonly List<TabPage> _Pages = new List<TabPage>();
         private TabControl _TabControl;
         private LayoutControlGroup _SelectedTabPage;
 
@@ -272,18 +277,18 @@ namespace DevExpress.XtraLayout
 
         public LayoutControlGroup SelectedTabPage
         {
-            get { return _TabControl == null ? _SelectedTabPage : _TabPages[Math.Max(_TabControl.SelectedIndex, 0)]; }
+            get { return _TabControl == null || _TabControl.SelectedTab == null ? _SelectedTabPage : _TabPages[_Pages.IndexOf(_TabControl.SelectedTab)]; }
             set
             {
                 _SelectedTabPage = value;
                 if (_TabControl != null && _TabPages.Contains(value))
-                    _TabControl.SelectedIndex = _TabPages.IndexOf(value);
+                    _TabControl.SelectedTab = _Pages[_TabPages.IndexOf(value)];
             }
         }
 
         public int SelectedTabPageIndex
         {
-            get { return _SelectedTabPage == null ? 0 : _TabPages.IndexOf(_SelectedTabPage); }
+            get { return SelectedTabPage == null ? 0 : _TabPages.IndexOf(SelectedTabPage); }
             set { SelectedTabPage = value >= 0 && value < _TabPages.Count ? _TabPages[value] : null; }
         }
 
@@ -294,19 +299,30 @@ namespace DevExpress.XtraLayout
             {
                 _TabControl = new TabControl();
                 foreach (LayoutControlGroup page in _TabPages)
-                    _TabControl.TabPages.Add(new TabPage(page.Text));
-                if (_SelectedTabPage != null && _TabPages.Contains(_SelectedTabPage))
-                    _TabControl.SelectedIndex = _TabPages.IndexOf(_SelectedTabPage);
+                    _Pages.Add(new TabPage(page.Text));
                 host.Controls.Add(_TabControl);
             }
-            _TabControl.SetBounds(origin.X + Location.X + 2, origin.Y + Location.Y + 2, Size.Width - 4, Size.Height - 4);
+            Rectangle bounds = owner.Scale(new Rectangle(Location, Size));
+            bounds.Offset(origin);
+            _TabControl.SetBounds(bounds.X + 2, bounds.Y + 2, bounds.Width - 4, bounds.Height - 4);
             _TabControl.Visible = !hidden;
             for (int i = 0; i < _TabPages.Count; i++)
             {
+                // A hidden page has no tab.
                 LayoutControlGroup page = _TabPages[i];
+                TabPage tabPage = _Pages[i];
+                if (page.IsHidden)
+                    _TabControl.TabPages.Remove(tabPage);
+                else if (!_TabControl.TabPages.Contains(tabPage))
+                    _TabControl.TabPages.Insert(Math.Min(i, _TabControl.TabPages.Count), tabPage);
                 page.Owner = owner;
-                _TabControl.TabPages[i].Text = page.Text;
-                page.ArrangeItems(owner, _TabControl.TabPages[i], new Point(4, 4), hidden || page.IsHidden);
+                tabPage.Text = page.Text;
+                page.ArrangeItems(owner, tabPage, new Point(4, 4), hidden || page.IsHidden);
+            }
+            if (_SelectedTabPage != null && _TabControl.TabPages.Contains(_Pages[_TabPages.IndexOf(_SelectedTabPage)]))
+            {
+                _TabControl.SelectedTab = _Pages[_TabPages.IndexOf(_SelectedTabPage)];
+                _SelectedTabPage = null;
             }
         }
     }
@@ -317,6 +333,7 @@ namespace DevExpress.XtraLayout
     public class LayoutControl : Panel, ISupportInitialize, DevExpress.XtraEditors.IStyleController
     {
         private LayoutControlGroup _Root;
+        private SizeF _Scale = new SizeF(1, 1);
 
         public LayoutControl()
         {
@@ -337,6 +354,20 @@ namespace DevExpress.XtraLayout
 
         public void EndInit()
         {
+        }
+
+        /// <summary>
+        /// The designer's item geometry, scaled as the form was scaled to its font.
+        /// </summary>
+        internal Rectangle Scale(Rectangle rectangle)
+        {
+            return new Rectangle((int)(rectangle.X * _Scale.Width), (int)(rectangle.Y * _Scale.Height), (int)(rectangle.Width * _Scale.Width), (int)(rectangle.Height * _Scale.Height));
+        }
+
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            _Scale = new SizeF(_Scale.Width * factor.Width, _Scale.Height * factor.Height);
+            base.ScaleControl(factor, specified);
         }
 
         protected override void OnLayout(LayoutEventArgs levent)

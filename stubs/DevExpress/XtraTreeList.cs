@@ -74,7 +74,16 @@ namespace DevExpress.XtraTreeList
         public string PreviewFieldName { get; set; }
 
         /// <summary>
-        /// The field whose value picks each node's image from ImageList.
+        /// The images that ImageIndexFieldName picks from.
+        /// </summary>
+        public object SelectImageList
+        {
+            get { return ImageList; }
+            set { ImageList = value as ImageList; }
+        }
+
+        /// <summary>
+        /// The field whose value picks each node's image from SelectImageList.
         /// </summary>
         public string ImageIndexFieldName { get; set; }
 
@@ -101,6 +110,16 @@ namespace DevExpress.XtraTreeList
         public void RefreshDataSource()
         {
             Fill();
+        }
+
+        /// <summary>
+        /// A click on a node focuses it and raises Click, as the tree list does.
+        /// </summary>
+        protected override void OnNodeMouseClick(TreeNodeMouseClickEventArgs e)
+        {
+            base.OnNodeMouseClick(e);
+            SelectedNode = e.Node;
+            OnClick(e);
         }
 
         protected override void OnAfterSelect(TreeViewEventArgs e)

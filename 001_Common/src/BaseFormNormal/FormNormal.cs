@@ -15,6 +15,12 @@ namespace Common.BaseFormNormal
             InitializeComponent();
         }
 
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            panelFooter_Resize(this, e);
+        }
+
         /// <summary>
         /// Keeps OK and Cancel at the right of the footer, whatever width the derived form has.
         /// </summary>

@@ -364,12 +364,57 @@ namespace Common.Customers
 			}
 		}
 
+		/// <summary>
+		/// Saves the owner. Owners have no key of their own, so an edited owner is saved by
+		/// rewriting the customer's owners with this one in place of the one named OwnerName. A
+		/// failed validation keeps the form open with the errors in a box.
+		/// </summary>
 		private void UpdateDB()
 		{
+			CustomerOwner owner = new CustomerOwner(_customerID, tedtName.Text, tedtAddress1.Text, tedtAddress2.Text, tedtAddress3.Text,
+				tedtAddress4.Text, tedtTelephone.Text, tedtID.Text, Convert.ToDouble(cedtShareholding.Value), tedtPosition.Text);
+			if (!Common.Data.CustomerOwnerData.Validate(owner))
+			{
+				this.DialogResult = DialogResult.None;
+				XtraMessageBox.Show(this.LookAndFeel.ActiveLookAndFeel, SMSClient.Classes.Utilities.BuildValidationError(Common.Data.CustomerOwnerData.ValidationResultDetails),
+					"Owners/Directors/Partners", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
+			}
+
+			if (_ownerName != "")
+			{
+				System.Collections.Generic.List<CustomerOwner> owners = Common.Data.CustomerOwnerData.SelectAllByCustomerID(_customerID);
+				Common.Data.CustomerOwnerData.DeleteAllByCustomerID(_customerID);
+				foreach (CustomerOwner other in owners)
+				{
+					if (other.Name != _ownerName)
+						Common.Data.CustomerOwnerData.Insert(other);
+				}
+			}
+			Common.Data.CustomerOwnerData.Insert(owner);
+			this.OwnerName = owner.Name;
 		}
 
+		/// <summary>
+		/// Shows the customer's owner named OwnerName.
+		/// </summary>
 		private void FillScreen()
 		{
+			foreach (CustomerOwner owner in Common.Data.CustomerOwnerData.SelectAllByCustomerID(_customerID))
+			{
+				if (owner.Name == _ownerName)
+				{
+					tedtName.Text = owner.Name;
+					tedtAddress1.Text = owner.Address1;
+					tedtAddress2.Text = owner.Address2;
+					tedtAddress3.Text = owner.Address3;
+					tedtAddress4.Text = owner.Address4;
+					tedtTelephone.Text = owner.Telephone;
+					tedtID.Text = owner.ID;
+					cedtShareholding.EditValue = owner.Shareholding;
+					tedtPosition.Text = owner.CompanyRole;
+				}
+			}
 		}
 
 		private void btnOK_Click(object sender, System.EventArgs e)

@@ -1,0 +1,26 @@
+#!/usr/bin/env bash
+# Starts the SMS gateway stand-in and SMSClient under Xvfb (display :99 unless DISPLAY is set).
+#   ./start.sh [USERID PASSWORD CREDITS]
+# The gateway's account defaults to the user ID and password that the program's database holds
+# (Parameters rows 2 and 3), with 100 credits. Both stop when the program closes.
+set -euo pipefail
+cd "$(dirname "$0")"
+[ -f 002_SMSClient/bin/Debug/net48/SMSClient.exe ] || dotnet build SMSClient.slnx
+app=002_SMSClient/bin/Debug/net48
+gateway=$PWD/stubs/SmsGateway/bin/Debug/net48/SmsGateway.exe
+user=${1:-$(sqlite3 "$app/SMS.db" "SELECT ParameterValue FROM Parameters WHERE ParameterID = 2;")}
+password=${2:-$(sqlite3 "$app/SMS.db" "SELECT ParameterValue FROM Parameters WHERE ParameterID = 3;")}
+credits=${3:-100}
+
+if [ -z "${DISPLAY:-}" ]; then
+  export DISPLAY=:99
+  Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &
+  sleep 1
+fi
+tail -f /dev/null | mono "$gateway" "$user" "$password" "$credits" &
+sleep 1
+# Ending the background jobs closes the gateway's input, which stops it, and Xvfb.
+cleanup() { kill $(jobs -p) 2>/dev/null || true; }
+trap cleanup EXIT
+echo "SMSClient is starting on display $DISPLAY (screenshot: DISPLAY=$DISPLAY import -window root shot.png)"
+cd "$app" && MONO_IOMAP=all mono SMSClient.exe
