@@ -58,7 +58,7 @@ namespace SMSClient
             // 
             // lblSecondaryInstructions
             // 
-            this.lblSecondaryInstructions.Text = "Type the message. <Name>, <Salutation>, <AccNo>, <TradingName>, <AccountsName> and <PurchasesName> are filled in for each customer.";
+            this.lblSecondaryInstructions.Text = "Type the message; <Name>, <AccNo> and <Salutation> are filled in for each customer";
             // 
             // picHeaderImage
             // 

@@ -136,10 +136,13 @@ namespace DevExpress.XtraEditors
             get { return _Appearance; }
         }
 
+        /// <summary>
+        /// None and Vertical keep the label's width; its text then wraps within it.
+        /// </summary>
         public new LabelAutoSizeMode AutoSizeMode
         {
             get { return AutoSize ? LabelAutoSizeMode.Default : LabelAutoSizeMode.None; }
-            set { AutoSize = value != LabelAutoSizeMode.None; }
+            set { AutoSize = value != LabelAutoSizeMode.None && value != LabelAutoSizeMode.Vertical; }
         }
 
         public IStyleController StyleController { get; set; }
@@ -285,6 +288,8 @@ namespace DevExpress.XtraEditors
     /// </summary>
     public class ButtonEdit : TextEdit
     {
+        private readonly System.Collections.Generic.List<Button> _Buttons = new System.Collections.Generic.List<Button>();
+
         public ButtonEdit()
             : this(new RepositoryItemButtonEdit())
         {
@@ -309,20 +314,67 @@ namespace DevExpress.XtraEditors
             ReadOnly = ReadOnly || Properties.TextEditStyle == TextEditStyles.DisableTextEditor;
         }
 
+        /// <summary>
+        /// The buttons stand beside the text box, over its right end, in the same parent.
+        /// </summary>
         private void CreateButtons()
         {
-            Controls.Clear();
+            foreach (Button old in _Buttons)
+                old.Dispose();
+            _Buttons.Clear();
             foreach (EditorButton editorButton in Properties.Buttons)
             {
                 EditorButton pressed = editorButton;
-                Button button = new Button { Text = editorButton.Kind == ButtonPredefines.Combo ? "▾" : "…", Dock = DockStyle.Right, Width = 20, Cursor = Cursors.Default };
+                Button button = new Button { Text = editorButton.Kind == ButtonPredefines.Combo ? "v" : "...", Cursor = Cursors.Default };
                 button.Click += delegate
                 {
                     if (ButtonClick != null)
                         ButtonClick(this, new ButtonPressedEventArgs(pressed));
                 };
-                Controls.Add(button);
+                _Buttons.Add(button);
             }
+            PlaceButtons();
+        }
+
+        private void PlaceButtons()
+        {
+            int right = Right;
+            foreach (Button button in _Buttons)
+            {
+                if (button.Parent != Parent)
+                {
+                    if (Parent != null)
+                        Parent.Controls.Add(button);
+                }
+                button.SetBounds(right - 24, Top, 24, Height);
+                button.Visible = Visible;
+                button.BringToFront();
+                right -= 24;
+            }
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            PlaceButtons();
+        }
+
+        protected override void OnLocationChanged(EventArgs e)
+        {
+            base.OnLocationChanged(e);
+            PlaceButtons();
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            PlaceButtons();
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            PlaceButtons();
         }
     }
 

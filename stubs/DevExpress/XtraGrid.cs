@@ -740,14 +740,12 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.Columns.Clear();
             foreach (GridColumn column in VisibleColumns)
             {
-                DataGridViewTextBoxColumn gridColumn = new DataGridViewTextBoxColumn
-                {
-                    Name = column.Name ?? column.FieldName,
-                    DataPropertyName = column.FieldName,
-                    HeaderText = column.HeaderText,
-                    Width = Math.Max(column.Width, 20),
-                    Tag = column
-                };
+                DataGridViewColumn gridColumn = column.ColumnEdit is DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                gridColumn.Name = column.Name ?? column.FieldName;
+                gridColumn.DataPropertyName = column.FieldName;
+                gridColumn.HeaderText = column.HeaderText;
+                gridColumn.Width = Math.Max(column.Width, 20);
+                gridColumn.Tag = column;
                 gridColumn.DefaultCellStyle.Format = column.DisplayFormat.FormatString;
                 grid.Columns.Add(gridColumn);
             }

@@ -72,6 +72,7 @@ namespace Common.BaseFormNormal
             // 
             // lblSecondaryInstructions
             // 
+            this.lblSecondaryInstructions.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
             this.lblSecondaryInstructions.Location = new System.Drawing.Point(72, 36);
             this.lblSecondaryInstructions.Name = "lblSecondaryInstructions";
             this.lblSecondaryInstructions.Size = new System.Drawing.Size(340, 30);
