@@ -204,6 +204,7 @@ namespace DevExpress.XtraBars
         {
             Manager = manager;
             ToolStripItem toolStripItem = CreateToolStripItem(inMenu);
+            toolStripItem.AutoToolTip = false;
             BarItemLink link = new BarItemLink(this, toolStripItem);
             toolStripItem.Click += delegate { OnClick(link); };
             _Links.Add(link);

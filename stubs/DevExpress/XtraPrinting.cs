@@ -118,10 +118,7 @@ namespace DevExpress.XtraPrinting
             if (view == null)
                 throw new NotSupportedException("Only a grid control can be printed.");
             _Document = new RowsDocument(PageHeaderFooter, GridExport.Table(view));
-            _Document.DefaultPageSettings.Landscape = Landscape;
-            foreach (PaperSize size in _Document.PrinterSettings.PaperSizes)
-                if (size.Kind == PaperKind)
-                    _Document.DefaultPageSettings.PaperSize = size;
+            _Document.Landscape = Landscape;
         }
 
         public void ShowPreview(DevExpress.LookAndFeel.UserLookAndFeel lookAndFeel)
@@ -133,8 +130,7 @@ namespace DevExpress.XtraPrinting
         {
             if (_Document == null)
                 CreateDocument();
-            using (PrintPreviewDialog preview = new PrintPreviewDialog { Document = _Document, Width = 900, Height = 700 })
-                preview.ShowDialog();
+            PreviewForm.ShowPages("Print Preview", _Document.RenderPages());
         }
     }
 
@@ -152,7 +148,7 @@ namespace DevExpress.XtraPrinting
     /// Paginates a table of rows, with header and footer areas whose [Date Printed],
     /// [Time Printed] and [Page # of Pages #] fields are filled on each page.
     /// </summary>
-    internal class RowsDocument : PrintDocument
+    internal class RowsDocument : PreviewDocument
     {
         private readonly PageHeaderFooter _HeaderFooter;
         private readonly RowsTable _Table;
@@ -173,8 +169,7 @@ namespace DevExpress.XtraPrinting
             base.OnBeginPrint(e);
             _NextRow = 0;
             _Page = 0;
-            Rectangle bounds = DefaultPageSettings.Bounds;
-            int rowsPerPage = Math.Max(1, (bounds.Height - 260) / (_Font.Height + 4));
+            int rowsPerPage = Math.Max(1, (Paper.Height - 260) / (_Font.Height + 4));
             _PageCount = Math.Max(1, (_Table.Rows.Count + rowsPerPage - 1) / rowsPerPage);
         }
 
@@ -240,6 +235,75 @@ namespace DevExpress.XtraPrinting
             DateTime now = DateTime.Now;
             return (text ?? "").Replace("[Date Printed]", now.ToShortDateString()).Replace("[Time Printed]", now.ToShortTimeString())
                 .Replace("[Page # of Pages #]", string.Format("{0} of {1}", _Page, _PageCount));
+        }
+    }
+
+    /// <summary>
+    /// A document that draws its own pages, so that they can be previewed without a printer.
+    /// </summary>
+    internal abstract class PreviewDocument : PrintDocument
+    {
+        /// <summary>
+        /// Draws every page on a white bitmap of the paper's size, one pixel a hundredth of an inch.
+        /// </summary>
+        internal bool Landscape { get; set; }
+
+        /// <summary>
+        /// A4 paper, in hundredths of an inch; the printer's settings are not asked, as none may
+        /// be installed.
+        /// </summary>
+        internal Size Paper
+        {
+            get { return Landscape ? new Size(1169, 827) : new Size(827, 1169); }
+        }
+
+        internal List<Image> RenderPages()
+        {
+            List<Image> pages = new List<Image>();
+            PageSettings settings = DefaultPageSettings;
+            Size paper = Paper;
+            Rectangle bounds = new Rectangle(Point.Empty, paper);
+            Rectangle marginBounds = Rectangle.Inflate(bounds, -100, -100);
+            OnBeginPrint(new PrintEventArgs());
+            bool more;
+            do
+            {
+                Bitmap page = new Bitmap(paper.Width, paper.Height);
+                using (Graphics graphics = Graphics.FromImage(page))
+                {
+                    graphics.Clear(Color.White);
+                    PrintPageEventArgs e = new PrintPageEventArgs(graphics, marginBounds, bounds, settings);
+                    OnPrintPage(e);
+                    more = e.HasMorePages;
+                }
+                pages.Add(page);
+            }
+            while (more);
+            OnEndPrint(new PrintEventArgs());
+            return pages;
+        }
+    }
+
+    /// <summary>
+    /// Shows pages one under the other, to scroll through.
+    /// </summary>
+    internal static class PreviewForm
+    {
+        internal static void ShowPages(string title, List<Image> pages)
+        {
+            using (Form form = new Form { Text = title, Width = 900, Height = 700, StartPosition = FormStartPosition.CenterScreen, ShowInTaskbar = false })
+            {
+                FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = Color.DimGray };
+                for (int i = 0; i < pages.Count; i++)
+                {
+                    Image page = pages[i];
+                    panel.Controls.Add(new PictureBox { Image = page, SizeMode = PictureBoxSizeMode.Zoom, Width = page.Width * 3 / 4, Height = page.Height * 3 / 4, Margin = new Padding(10), Name = "Page" + (i + 1) });
+                }
+                form.Controls.Add(panel);
+                form.ShowDialog();
+            }
+            foreach (Image page in pages)
+                page.Dispose();
         }
     }
 

@@ -52,8 +52,7 @@ namespace DevExpress.XtraReports.UI
         public void ShowPreview()
         {
             using (ReportDocument document = new ReportDocument(_Title, _Table, _Fields, Rows()))
-            using (PrintPreviewDialog preview = new PrintPreviewDialog { Document = document, Width = 900, Height = 700 })
-                preview.ShowDialog();
+                DevExpress.XtraPrinting.PreviewForm.ShowPages(_Title, document.RenderPages());
         }
 
         /// <summary>
@@ -131,7 +130,7 @@ namespace DevExpress.XtraReports.UI
     /// <summary>
     /// Prints the title on each page, then the rows as a table or as records.
     /// </summary>
-    internal class ReportDocument : PrintDocument
+    internal class ReportDocument : DevExpress.XtraPrinting.PreviewDocument
     {
         private readonly string _Title;
         private readonly bool _Table;
