@@ -19,13 +19,11 @@ namespace SMSClient.Tests
     public class GatewayTests : IDisposable
     {
         private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(15);
-        private Process _Gateway;
+        private GatewayProcess _Gateway;
 
         public GatewayTests()
         {
             TestDatabase.Create();
-            TestDatabase.Execute("UPDATE Parameters SET ParameterValue = 'shop' WHERE ParameterID = 2;" +
-                                 "UPDATE Parameters SET ParameterValue = 'secret' WHERE ParameterID = 3;");
         }
 
         public void Dispose()
@@ -187,36 +185,15 @@ namespace SMSClient.Tests
             }
         }
 
-        /// <summary>
-        /// Starts the stand-in with the account shop/secret and waits for its "listening" line.
-        /// </summary>
         private void StartGateway(int credits)
         {
-            ProcessStartInfo start = new ProcessStartInfo("mono", "SmsGateway.exe shop secret " + credits)
-            {
-                WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory,
-                UseShellExecute = false,
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true
-            };
-            _Gateway = Process.Start(start);
-            Task<string> line = _Gateway.StandardOutput.ReadLineAsync();
-            Assert.True(line.Wait(Timeout), "The gateway stand-in did not start.");
-            Assert.StartsWith("listening", line.Result ?? "(it ended)");
+            _Gateway = new GatewayProcess(credits);
         }
 
-        /// <summary>
-        /// Closes the stand-in's input, which ends it; kills it if it doesn't end.
-        /// </summary>
         private void StopGateway()
         {
-            if (_Gateway == null)
-                return;
-            _Gateway.StandardInput.Close();
-            if (!_Gateway.WaitForExit(5000))
-                _Gateway.Kill();
-            _Gateway.WaitForExit();
-            _Gateway.Dispose();
+            if (_Gateway != null)
+                _Gateway.Dispose();
             _Gateway = null;
         }
     }

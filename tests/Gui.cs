@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -7,11 +8,13 @@ using System.Windows.Forms;
 namespace SMSClient.Tests
 {
     /// <summary>
-    /// Drives the program's windows as a user would: shows them, clicks, and answers the modal
-    /// dialogs that a click opens.
+    /// Drives the program's windows as a user would: shows them, clicks, types, and answers the
+    /// modal dialogs (message boxes, file dialogs, the program's own dialogs) that a click opens.
     /// </summary>
     internal static class Gui
     {
+        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+
         /// <summary>
         /// Lets the windows handle their pending messages.
         /// </summary>
@@ -22,6 +25,17 @@ namespace SMSClient.Tests
                 Application.DoEvents();
                 Thread.Sleep(5);
             }
+        }
+
+        /// <summary>
+        /// Pumps messages until <paramref name="done"/> holds, for at most 15 seconds.
+        /// </summary>
+        internal static bool WaitFor(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(15);
+            while (!done() && DateTime.Now < end)
+                Pump();
+            return done();
         }
 
         internal static void Show(Form form)
@@ -35,41 +49,105 @@ namespace SMSClient.Tests
         /// </summary>
         internal static void Click(Control control)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { EventArgs.Empty });
+            Button button = control as Button;
+            if (button != null)
+                button.PerformClick();
+            else
+                typeof(Control).GetMethod("OnClick", Members).Invoke(control, new object[] { EventArgs.Empty });
             Pump();
         }
 
         /// <summary>
-        /// Runs <paramref name="open"/>, which shows a modal dialog of type T, hands the dialog to
-        /// <paramref name="use"/> once it is shown, and then closes it unless use did.
+        /// Clicks a bar item where it shows on its bar or in its open menu.
         /// </summary>
-        internal static T Dialog<T>(Action open, Action<T> use = null) where T : Form
+        internal static void Click(DevExpress.XtraBars.BarItem item)
         {
-            T shown = null;
+            object link = item.Links.Last();
+            ToolStripItem toolStripItem = (ToolStripItem)link.GetType().GetProperty("ToolStripItem", Members).GetValue(link, null);
+            toolStripItem.PerformClick();
+            Pump();
+        }
+
+        /// <summary>
+        /// Opens a bar's sub-menu, so that its items show.
+        /// </summary>
+        internal static void Open(DevExpress.XtraBars.BarSubItem subItem)
+        {
+            object link = subItem.Links.Last();
+            ((ToolStripDropDownItem)link.GetType().GetProperty("ToolStripItem", Members).GetValue(link, null)).ShowDropDown();
+            Pump();
+        }
+
+        /// <summary>
+        /// Runs <paramref name="open"/> and hands each modal dialog that it shows, in turn, to the
+        /// next handler; a dialog that its handler leaves open is closed. Gives each dialog's
+        /// caption and message, as "caption: message".
+        /// </summary>
+        internal static List<string> Dialogs(Action open, params Action<Form>[] handlers)
+        {
+            List<string> seen = new List<string>();
+            List<Form> handled = new List<Form>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
             {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && f.Modal);
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !handled.Contains(f));
                 if (dialog == null)
                     return;
+                handled.Add(dialog);
+                seen.Add(dialog.Text + ": " + MessageText(dialog));
                 timer.Stop();
-                shown = dialog;
-                if (use != null)
-                    use(dialog);
-                if (!dialog.IsDisposed && dialog.Visible)
-                    dialog.Close();
+                try
+                {
+                    if (seen.Count <= handlers.Length)
+                        handlers[seen.Count - 1](dialog);
+                    if (!dialog.IsDisposed && dialog.Visible && handled.Contains(dialog))
+                        dialog.Close();
+                }
+                finally
+                {
+                    timer.Start();
+                }
             };
             timer.Start();
             try
             {
                 open();
+                Pump();
             }
             finally
             {
                 timer.Stop();
                 timer.Dispose();
             }
-            return shown;
+            return seen;
+        }
+
+        /// <summary>
+        /// The text of a message box, or empty for another dialog.
+        /// </summary>
+        internal static string MessageText(Form dialog)
+        {
+            FieldInfo text = dialog.GetType().GetField("msgbox_text", Members);
+            return text == null ? "" : (string)text.GetValue(dialog);
+        }
+
+        /// <summary>
+        /// Presses the button with this caption (without its '&amp;') in a dialog.
+        /// </summary>
+        internal static void Press(Form dialog, string caption)
+        {
+            FieldInfo buttons = dialog.GetType().GetField("buttons", Members);
+            IEnumerable<Button> candidates = buttons != null ? ((Button[])buttons.GetValue(dialog)).Where(b => b != null) : All<Button>(dialog);
+            candidates.First(b => b.Text.Replace("&", "") == caption).PerformClick();
+        }
+
+        /// <summary>
+        /// Answers an open or save file dialog with a file name.
+        /// </summary>
+        internal static void ChooseFile(Form fileDialog, string path)
+        {
+            All<ComboBox>(fileDialog).First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            All<Button>(fileDialog).First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
         }
 
         /// <summary>
@@ -81,17 +159,28 @@ namespace SMSClient.Tests
         }
 
         /// <summary>
-        /// A private field of a form, such as a designer's control that has no name.
+        /// A private field of a form, such as a designer's component.
         /// </summary>
         internal static T Field<T>(object owner, string name)
         {
             for (Type type = owner.GetType(); type != null; type = type.BaseType)
             {
-                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                FieldInfo field = type.GetField(name, Members);
                 if (field != null)
                     return (T)field.GetValue(owner);
             }
             throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        private static IEnumerable<T> All<T>(Control parent) where T : Control
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is T)
+                    yield return (T)child;
+                foreach (T inner in All<T>(child))
+                    yield return inner;
+            }
         }
     }
 }

@@ -37,10 +37,8 @@ namespace SMSClient.Tests
                     switch (((NavigationRecord)node.Tag).MenuKey)
                     {
                         case "SMS001":
-                            dialogs.Add(Gui.Dialog<frmSingleSMS>(() => Gui.Click(navigation)).Text);
-                            break;
                         case "SMS002":
-                            dialogs.Add(Gui.Dialog<frmSMSWizard>(() => Gui.Click(navigation)).Text);
+                            dialogs.AddRange(Gui.Dialogs(() => Gui.Click(navigation)));
                             break;
                         default:
                             Gui.Click(navigation);
@@ -49,7 +47,7 @@ namespace SMSClient.Tests
                 }
 
                 Assert.Equal(12, AllNodes(navigation.Nodes).Count());
-                Assert.Equal(new[] { "Send SMS", new frmSMSWizard().Text }, dialogs);
+                Assert.Equal(new[] { "Send SMS: ", "Send Bulk SMS: " }, dialogs);
                 Assert.Equal(new[] { "Configuration", "Customer Areas", "Customer Groups", "Customers", "Job History", "Outbox", "Templates" },
                     main.MdiChildren.Select(f => f.Text).OrderBy(t => t));
             }

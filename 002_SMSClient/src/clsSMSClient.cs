@@ -1325,8 +1325,8 @@ namespace SMSClient
             {
                 report.DataSource = confirmations;
                 // The layout is loaded from ReportTemplates\SMSConfirmation.repx in the
-                // executable's folder.
-                report.LoadLayout(System.Windows.Forms.Application.ExecutablePath.Substring(0, System.Windows.Forms.Application.ExecutablePath.LastIndexOf("\\")) + "\\ReportTemplates\\SMSConfirmation.repx");
+                // executable's folder, which ends at this system's path separator.
+                report.LoadLayout(System.Windows.Forms.Application.ExecutablePath.Substring(0, System.Windows.Forms.Application.ExecutablePath.LastIndexOf(Path.DirectorySeparatorChar)) + "\\ReportTemplates\\SMSConfirmation.repx");
                 report.AssignPrintTool(new ReportPrintTool(report));
                 report.ShowPreview();
 

@@ -264,8 +264,9 @@ namespace SMSClient
                 {
                     _report.DataSource = ds;
                     // The template path is built from the folder of the running executable. For
-                    // example, C:\App\SMSClient.exe gives C:\App\ReportTemplates\SMSReport.repx.
-                    _report.LoadLayout(System.Windows.Forms.Application.ExecutablePath.Substring(0, System.Windows.Forms.Application.ExecutablePath.LastIndexOf(@"\")) + @"\ReportTemplates\SMSReport.repx");
+                    // example, C:\App\SMSClient.exe gives C:\App\ReportTemplates\SMSReport.repx; the
+                    // folder ends at this system's path separator.
+                    _report.LoadLayout(System.Windows.Forms.Application.ExecutablePath.Substring(0, System.Windows.Forms.Application.ExecutablePath.LastIndexOf(System.IO.Path.DirectorySeparatorChar)) + @"\ReportTemplates\SMSReport.repx");
                     _report.AssignPrintTool(new ReportPrintTool(_report));
                     _report.ShowPreview();
                 }

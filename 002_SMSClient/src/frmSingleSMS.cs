@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -191,7 +192,7 @@ namespace SMSClient
                 AddNumberToList();
 
                 var smsUser = new SMSUser();
-                _SMSClient.BuildSMSHeader(smsUser);
+                _SMSClient.BuildSMSHeader(smsUser, _User);
                 // A direct send uses DateTime.MinValue as its start, so the "Do Not Send Before"
                 // date only applies to queued messages.
                 smsUser.ActionStart = DateTime.MinValue;
@@ -245,7 +246,7 @@ namespace SMSClient
                 AddNumberToList();
 
                 var smsUser = new SMSUser();
-                _SMSClient.BuildSMSHeader(smsUser);
+                _SMSClient.BuildSMSHeader(smsUser, _User);
                 smsUser.ActionStart = dateEditStart.DateTime;
                 smsUser.ActionEnd = dateEditExpire.DateTime;
                 BuildSMSBatch(smsUser);
@@ -274,10 +275,14 @@ namespace SMSClient
         {
             var messageList = Classes.SMSMessage.SplitMessage($@"{medtMessage.Text} {medtFooter.Text}".Trim(), MAXSMSLENGTH);
             // Each recipient gets every part of the split message, so the batch holds recipients ×
-            // parts SMS entries.
-            foreach (var item in lstRecipients.Items)
+            // parts SMS entries. "Send only one message to a number" drops a repeated number, as
+            // AddSMS compares numbers, before its parts are added.
+            var numbers = lstRecipients.Items.Cast<object>().Select(item => item.ToString());
+            if (chkSendOnlyOne.Checked)
+                numbers = numbers.GroupBy(number => number.Replace("-", "").Replace(" ", "")).Select(same => same.First());
+            foreach (var number in numbers.ToList())
                 for (var i = 0; i < messageList.Count; i++)
-                    smsUser.AddSMS(item.ToString(), "", messageList[i].MessageText, "", "", chkSendOnlyOne.Checked);
+                    smsUser.AddSMS(number, "", messageList[i].MessageText, "", "", false);
         }
         #endregion
 

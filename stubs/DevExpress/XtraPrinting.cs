@@ -369,7 +369,9 @@ namespace DevExpress.XtraPrinting
                     for (int c = 0; c < table.Rows[r].Length; c++)
                         sheet.Cell(r + 2, c + 1).SetValue(table.Rows[r][c]);
                 sheet.Columns().AdjustToContents();
-                workbook.SaveAs(filePath);
+                // Written through a stream, so that any file name takes the .xlsx content.
+                using (FileStream file = File.Create(filePath))
+                    workbook.SaveAs(file);
             }
         }
 
