@@ -86,7 +86,9 @@ namespace SMSClient.Tests
         internal static List<string> Dialogs(Action open, params Action<Form>[] handlers)
         {
             List<string> seen = new List<string>();
-            List<Form> handled = new List<Form>();
+            // Dialogs already open belong to the caller.
+            List<Form> handled = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToList();
+            bool busy = false;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
             {
@@ -94,18 +96,26 @@ namespace SMSClient.Tests
                 if (dialog == null)
                     return;
                 handled.Add(dialog);
+                if (busy)
+                {
+                    // A dialog that a handler opened without answering it: noted and closed, so
+                    // that nothing waits for it.
+                    seen.Add("unexpected " + dialog.Text + ": " + MessageText(dialog));
+                    dialog.Close();
+                    return;
+                }
                 seen.Add(dialog.Text + ": " + MessageText(dialog));
-                timer.Stop();
+                busy = true;
                 try
                 {
                     if (seen.Count <= handlers.Length)
                         handlers[seen.Count - 1](dialog);
-                    if (!dialog.IsDisposed && dialog.Visible && handled.Contains(dialog))
+                    if (!dialog.IsDisposed && dialog.Visible)
                         dialog.Close();
                 }
                 finally
                 {
-                    timer.Start();
+                    busy = false;
                 }
             };
             timer.Start();

@@ -93,7 +93,7 @@ namespace SMSClient
                     _SMSClientGUI.EditTemplate(item);
                     break;
                 case "Delete":
-                    if (DevExpress.XtraEditors.XtraMessageBox.Show(LookAndFeel.ActiveLookAndFeel, "Do you want to delete this record?", "Customers", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
+                    if (DevExpress.XtraEditors.XtraMessageBox.Show(LookAndFeel.ActiveLookAndFeel, "Do you want to delete this record?", "Templates", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                     {
                         // The focused row is read only after the user confirms, so declining the
                         // prompt touches nothing.

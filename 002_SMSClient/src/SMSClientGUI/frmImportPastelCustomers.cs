@@ -18,7 +18,7 @@ namespace SMSClient.SMSClientGUI
         public frmImportPastelCustomers()
         {
             this.InitializeComponent();
-            EventBroker.ImportProgress += new EventBroker.ImportProgressEventHandler(this.EventBroker_ImportProgress);
+            Common.EventBroker.ImportProgress += new Common.EventBroker.ImportProgressEventHandler(this.EventBroker_ImportProgress);
         }
         private void EventBroker_ImportProgress(object sender, EventArgs e, int total, int current)
         {

@@ -76,7 +76,7 @@ namespace Common.Customers.GUI
 
                 // Remember the focused customer before rebinding, because setting DataSource
                 // replaces the rows and moves focus.
-                if (gridTab1View.FocusedRowHandle > 0)
+                if (gridTab1View.FocusedRowHandle > -1)
                 {
                     _Customer = (Customer)gridTab1View.GetFocusedRow();
                 }

@@ -156,6 +156,8 @@ namespace Common.Customers.GUI
 			}
 			else
 			{
+				// OK answers DialogResult.OK, which would close the dialog; it stays open here.
+				this.DialogResult = DialogResult.None;
 				ShowValidationErrors(results);
 			}
 		}
