@@ -1,8 +1,9 @@
 #!/usr/bin/env bash
-# Starts the SMS gateway stand-in and SMSClient under Xvfb (display :99 unless DISPLAY is set).
+# Starts the SMS gateway and mail server stand-ins and SMSClient under Xvfb (display :99 unless
+# DISPLAY is set).
 #   ./start.sh [USERID PASSWORD CREDITS]
 # The gateway's account defaults to the user ID and password that the program's database holds
-# (Parameters rows 2 and 3), with 100 credits. Both stop when the program closes.
+# (Parameters rows 2 and 3), with 100 credits. The stand-ins stop when the program closes.
 set -euo pipefail
 cd "$(dirname "$0")"
 [ -f 002_SMSClient/bin/Debug/net48/SMSClient.exe ] || dotnet build SMSClient.slnx
@@ -18,8 +19,11 @@ if [ -z "${DISPLAY:-}" ]; then
   sleep 1
 fi
 tail -f /dev/null | mono "$gateway" "$user" "$password" "$credits" &
+# The error log goes to the mail server stand-in, which keeps each mail in the program's mail folder.
+grep -q "smtp.errorlogs.example" /etc/hosts || echo "127.0.0.1 smtp.errorlogs.example" >> /etc/hosts
+tail -f /dev/null | mono "$PWD/stubs/SmtpServer/bin/Debug/net48/SmtpServer.exe" "$app/mail" &
 sleep 1
-# Ending the background jobs closes the gateway's input, which stops it, and Xvfb.
+# Ending the background jobs closes the stand-ins' input, which stops them, and Xvfb.
 cleanup() { kill $(jobs -p) 2>/dev/null || true; }
 trap cleanup EXIT
 echo "SMSClient is starting on display $DISPLAY (screenshot: DISPLAY=$DISPLAY import -window root shot.png)"

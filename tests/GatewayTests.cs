@@ -19,7 +19,7 @@ namespace SMSClient.Tests
     public class GatewayTests : IDisposable
     {
         private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(15);
-        private GatewayProcess _Gateway;
+        private StandInProcess _Gateway;
 
         public GatewayTests()
         {
@@ -187,7 +187,7 @@ namespace SMSClient.Tests
 
         private void StartGateway(int credits)
         {
-            _Gateway = new GatewayProcess(credits);
+            _Gateway = StandInProcess.Gateway(credits);
         }
 
         private void StopGateway()

@@ -23,7 +23,7 @@ namespace SMSClient.Tests
     /// </summary>
     public class SmsScreenTests : IDisposable
     {
-        private GatewayProcess _Gateway;
+        private StandInProcess _Gateway;
 
         public SmsScreenTests()
         {
@@ -41,7 +41,7 @@ namespace SMSClient.Tests
         public void AdHocSMS_SendsTwoNumbersAsOneJobAndLogsEach()
         {
             DeliverBy(clsSMSClient.DeliveryMethods.Send);
-            _Gateway = new GatewayProcess(10);
+            _Gateway = StandInProcess.Gateway(10);
             List<string> dialogs;
             using (frmSingleSMS form = new frmSingleSMS())
             {
@@ -117,7 +117,7 @@ namespace SMSClient.Tests
         public void BulkSMS_SendsTheMergedTemplateToEachChosenCustomer()
         {
             DeliverBy(clsSMSClient.DeliveryMethods.Send);
-            _Gateway = new GatewayProcess(10);
+            _Gateway = StandInProcess.Gateway(10);
             AddCustomers();
             TemplateData.Insert(new Template { TemplateText = "Dear <Name>, your order is ready." });
             List<string> dialogs;
@@ -203,7 +203,7 @@ namespace SMSClient.Tests
         [Fact]
         public void Outbox_DeletesAnItemAndSendsTheRest()
         {
-            _Gateway = new GatewayProcess(10);
+            _Gateway = StandInProcess.Gateway(10);
             QueueData.Insert(new QueueItem(QueuedRequest("0821234567", "First")));
             QueueData.Insert(new QueueItem(QueuedRequest("0831234567", "Second")));
             using (frmOutbox outbox = new frmOutbox())
@@ -288,7 +288,7 @@ namespace SMSClient.Tests
         [Fact]
         public void History_ShowsTheGatewaysDeliveryStatusOfTheFocusedJob()
         {
-            _Gateway = new GatewayProcess(10);
+            _Gateway = StandInProcess.Gateway(10);
             SMSUser smsUser = NewSMSUser();
             smsUser.AddSMS("082-123-4567", "", "Your order is ready");
             smsUser.AddSMS("083-765-4321", "", "Your order is ready");
@@ -330,7 +330,7 @@ namespace SMSClient.Tests
         [Fact]
         public void StatusBar_ShowsTheConnectionAndTheCredits()
         {
-            _Gateway = new GatewayProcess(10);
+            _Gateway = StandInProcess.Gateway(10);
             frmSMSClient main = new frmSMSClient();
             try
             {
