@@ -92,6 +92,24 @@ namespace SMSClient.Tests
         }
 
         [Fact]
+        public void AdHocSMS_SendOnlyOneGivesARepeatedNumberEveryPartOnce()
+        {
+            DeliverBy(clsSMSClient.DeliveryMethods.Queue);
+            using (frmSingleSMS form = new frmSingleSMS())
+            {
+                Gui.Show(form);
+                AddRecipients(form, "082-123-4567", "082 123 4567");
+                Gui.Field<MemoEdit>(form, "medtMessage").Text = string.Join(" ", Enumerable.Repeat("word", 100));
+                Gui.Field<CheckEdit>(form, "chkSendOnlyOne").Checked = true;
+                Gui.Dialogs(() => Gui.Click(Gui.Field<SimpleButton>(form, "btnOK")));
+            }
+
+            string request = QueueData.SelectAll().Single().FormattedRequest;
+            Assert.Equal(2, request.Split(new[] { "<SMS " }, StringSplitOptions.None).Length - 1);
+            Assert.DoesNotContain("082 123 4567", request);
+        }
+
+        [Fact]
         public void AdHocSMS_PreviewsTheConfirmationOfEachRecipient()
         {
             DeliverBy(clsSMSClient.DeliveryMethods.Queue);
