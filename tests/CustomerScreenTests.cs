@@ -99,7 +99,7 @@ namespace SMSClient.Tests
                 Gui.Field<TextEdit>(customer, "tedtCustomerCode").Text = "acc001";
                 Gui.Field<TextEdit>(customer, "tedtCustomerName").Text = "Anne Again";
                 Gui.Field<TextEdit>(customer, "tedtEmail").Text = "anne at shop";
-                Gui.Dialogs(() => Gui.Click(Gui.Field<SimpleButton>(customer, "btnOK")));
+                Gui.Dialogs(() => Gui.Click(Gui.Field<SimpleButton>(customer, "btnOK")), box => Gui.Press(box, "OK"));
                 stayedOpen = customer.Visible && customer.DialogResult == DialogResult.None && Gui.Field<TextEdit>(customer, "tedtCustomerName").Text == "Anne Again";
                 errors.Add(Gui.Field<TextEdit>(customer, "tedtCustomerCode").ErrorText);
                 errors.Add(Gui.Field<TextEdit>(customer, "tedtEmail").ErrorText);

@@ -375,7 +375,6 @@ namespace Common.Customers
 				tedtAddress4.Text, tedtTelephone.Text, tedtID.Text, Convert.ToDouble(cedtShareholding.Value), tedtPosition.Text);
 			if (!Common.Data.CustomerOwnerData.Validate(owner))
 			{
-				this.DialogResult = DialogResult.None;
 				XtraMessageBox.Show(this.LookAndFeel.ActiveLookAndFeel, SMSClient.Classes.Utilities.BuildValidationError(Common.Data.CustomerOwnerData.ValidationResultDetails),
 					"Owners/Directors/Partners", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
@@ -427,6 +426,8 @@ namespace Common.Customers
 
 		private void frmOwners_Load(object sender, System.EventArgs e)
 		{
+			// OK must not close the dialog by itself: btnOK_Click closes it once an owner is saved.
+			btnOK.DialogResult = DialogResult.None;
 			// FillScreen runs only for a non-blank name, so a name of only spaces opens the form
 			// empty like a new entry.
 			if (_ownerName.Trim()!="") FillScreen();

@@ -26,6 +26,8 @@ namespace Common.Customers.GUI
 		/// </summary>
 		private void frmCustomers_Load(object sender, System.EventArgs e)
 		{
+			// OK must not close the dialog by itself: UpdateDB closes it once the customer is saved.
+			btnOK.DialogResult = DialogResult.None;
 			LoadLookups();
 			if (_Customer == null)
 			{
@@ -156,8 +158,6 @@ namespace Common.Customers.GUI
 			}
 			else
 			{
-				// OK answers DialogResult.OK, which would close the dialog; it stays open here.
-				this.DialogResult = DialogResult.None;
 				ShowValidationErrors(results);
 			}
 		}
