@@ -657,11 +657,14 @@ namespace DevExpress.XtraEditors
             get { return _EditValue; }
             set
             {
+                bool changed = !Equals(_EditValue, value);
                 _EditValue = value;
                 if (DataSource != null && value != null && value != DBNull.Value)
                     SelectedValue = value;
                 else if (value == null || value == DBNull.Value)
                     SelectedIndex = -1;
+                if (changed && EditValueChanged != null)
+                    EditValueChanged(this, EventArgs.Empty);
             }
         }
 
