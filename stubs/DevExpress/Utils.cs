@@ -16,9 +16,6 @@ namespace DevExpress.Utils
     public enum FormatType { None, Numeric, DateTime, Custom }
 
     public enum HorzAlignment { Default, Near, Center, Far }
-
-    public enum VertAlignment { Default, Top, Center, Bottom }
-
     /// <summary>
     /// A display or edit format: the format string applied to a value of the given type.
     /// </summary>
@@ -53,14 +50,11 @@ namespace DevExpress.Utils
         public bool UseBorderColor { get; set; }
         public bool UseForeColor { get; set; }
         public bool UseFont { get; set; }
-        public bool UseTextOptions { get; set; }
-        public bool UseImage { get; set; }
     }
 
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
-        public VertAlignment VAlignment { get; set; }
     }
 
     /// <summary>
@@ -78,7 +72,6 @@ namespace DevExpress.Utils
         public event EventHandler Changed;
 
         public Color BackColor { get; set; }
-        public Color BackColor2 { get; set; }
         public Color BorderColor { get; set; }
         public Color ForeColor { get; set; }
         public LinearGradientMode GradientMode { get; set; }
@@ -250,8 +243,6 @@ namespace DevExpress.Utils
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
-
     /// <summary>
     /// Holds the look-and-feel settings that the designers set; nothing is painted from them.
     /// </summary>
@@ -261,13 +252,5 @@ namespace DevExpress.LookAndFeel
         {
             get { return this; }
         }
-
-        public string SkinName { get; set; }
-
-        public LookAndFeelStyle Style { get; set; }
-
-        public bool UseDefaultLookAndFeel { get; set; }
-
-        public bool UseWindowsXPTheme { get; set; }
     }
 }

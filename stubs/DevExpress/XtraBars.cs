@@ -160,12 +160,6 @@ namespace DevExpress.XtraBars
             set { _ImageOptions.Image = value; UpdateLinks(); }
         }
 
-        public Image LargeGlyph
-        {
-            get { return _ImageOptions.LargeImage; }
-            set { _ImageOptions.LargeImage = value; }
-        }
-
         public int ImageIndex
         {
             get { return _ImageOptions.ImageIndex; }
@@ -185,8 +179,6 @@ namespace DevExpress.XtraBars
         public int Id { get; set; }
 
         public string Description { get; set; }
-
-        public string Hint { get; set; }
 
         public StringAlignment TextAlignment { get; set; }
 
@@ -235,7 +227,6 @@ namespace DevExpress.XtraBars
             toolStripItem.Enabled = _Enabled;
             toolStripItem.Visible = _Visibility != BarItemVisibility.Never && _Visibility != BarItemVisibility.OnlyInCustomizing;
             toolStripItem.Image = _ImageOptions.Image ?? (Manager == null ? null : Manager.GetImage(_ImageOptions.ImageIndex));
-            toolStripItem.ToolTipText = Hint;
             toolStripItem.Alignment = Alignment == BarItemLinkAlignment.Right ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left;
         }
     }
@@ -478,8 +469,6 @@ namespace DevExpress.XtraBars
         public int MaxItemId { get; set; }
 
         public bool ShowFullMenus { get; set; }
-
-        public bool AllowCustomization { get; set; }
 
         public BarAndDockingController Controller { get; set; }
 

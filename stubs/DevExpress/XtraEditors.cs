@@ -83,8 +83,6 @@ namespace DevExpress.XtraEditors
 
     public class StyleController : Component, ISupportInitialize, IStyleController
     {
-        private readonly AppearanceObject _Appearance = new AppearanceObject();
-
         public StyleController()
         {
         }
@@ -93,13 +91,6 @@ namespace DevExpress.XtraEditors
         {
             container.Add(this);
         }
-
-        public AppearanceObject Appearance
-        {
-            get { return _Appearance; }
-        }
-
-        public UserLookAndFeel LookAndFeel { get; set; }
 
         public void BeginInit()
         {
@@ -176,17 +167,9 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>
-    /// What every editor has beside its value: the style, tooltip, error text and menu manager.
-    /// </summary>
-    public interface IBaseEdit
-    {
-        object EditValue { get; set; }
-    }
-
     #region Text editors
 
-    public class TextEdit : TextBox, IBaseEdit
+    public class TextEdit : TextBox
     {
         private readonly RepositoryItemTextEdit _Properties;
         private readonly ToolTip _ToolTip = new ToolTip();
@@ -382,7 +365,7 @@ namespace DevExpress.XtraEditors
 
     #region Value editors
 
-    public class DateEdit : DateTimePicker, IBaseEdit
+    public class DateEdit : DateTimePicker
     {
         private readonly RepositoryItemDateEdit _Properties = new RepositoryItemDateEdit();
 
@@ -433,7 +416,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class SpinEdit : NumericUpDown, IBaseEdit
+    public class SpinEdit : NumericUpDown
     {
         private readonly RepositoryItemSpinEdit _Properties;
 
@@ -500,7 +483,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class CheckEdit : CheckBox, IBaseEdit
+    public class CheckEdit : CheckBox
     {
         private readonly RepositoryItemCheckEdit _Properties = new RepositoryItemCheckEdit();
         private readonly ToolTip _ToolTip = new ToolTip();
@@ -549,7 +532,7 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// One radio button for each of Properties.Items; EditValue is the chosen item's value.
     /// </summary>
-    public class RadioGroup : Panel, IBaseEdit
+    public class RadioGroup : Panel
     {
         private readonly RepositoryItemRadioGroup _Properties = new RepositoryItemRadioGroup();
         private object _EditValue;
@@ -634,7 +617,7 @@ namespace DevExpress.XtraEditors
     /// Lists Properties.DataSource, showing DisplayMember; EditValue is the ValueMember of the
     /// chosen row.
     /// </summary>
-    public class LookUpEdit : ComboBox, IBaseEdit
+    public class LookUpEdit : ComboBox
     {
         private readonly RepositoryItemLookUpEdit _Properties = new RepositoryItemLookUpEdit();
         private object _EditValue;
@@ -695,7 +678,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class ComboBoxEdit : ComboBox, IBaseEdit
+    public class ComboBoxEdit : ComboBox
     {
         private readonly RepositoryItemComboBox _Properties = new RepositoryItemComboBox();
 
@@ -750,7 +733,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class ProgressBarControl : ProgressBar, IBaseEdit
+    public class ProgressBarControl : ProgressBar
     {
         private readonly RepositoryItemProgressBar _Properties = new RepositoryItemProgressBar();
 
@@ -961,8 +944,6 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public string Name { get; set; }
-
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
 
         public bool AutoHeight { get; set; }
 
@@ -1188,8 +1169,6 @@ namespace DevExpress.XtraEditors.Mask
         public bool ShowPlaceHolders { get; set; }
 
         public bool UseMaskAsDisplayFormat { get; set; }
-
-        public bool IgnoreMaskBlank { get; set; }
     }
 }
 

@@ -278,8 +278,6 @@ namespace DevExpress.XtraGrid.Columns
 {
     public class OptionsColumn
     {
-        public bool AllowEdit { get; set; }
-        public bool AllowFocus { get; set; }
         public bool FixedWidth { get; set; }
         public bool ReadOnly { get; set; }
     }
@@ -327,13 +325,7 @@ namespace DevExpress.XtraGrid.Columns
 
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
 
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-
         public DevExpress.XtraEditors.Repository.RepositoryItem ColumnEdit { get; set; }
-
-        public string CustomizationCaption { get; set; }
 
         internal string HeaderText
         {
@@ -417,7 +409,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public AppearanceObject FilterCloseButton { get; } = new AppearanceObject();
         public AppearanceObject FilterPanel { get; } = new AppearanceObject();
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
         public AppearanceObject FooterPanel { get; } = new AppearanceObject();
         public AppearanceObject GroupButton { get; } = new AppearanceObject();
         public AppearanceObject GroupFooter { get; } = new AppearanceObject();
@@ -445,23 +436,17 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
         public bool ShowGroupPanel { get; set; }
-        public bool ShowIndicator { get; set; }
-        public bool ShowAutoFilterRow { get; set; }
-        public bool ColumnAutoWidth { get; set; }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
     }
 
     public class OptionsSelection
     {
         public bool EnableAppearanceFocusedCell { get; set; }
-        public bool EnableAppearanceFocusedRow { get; set; }
-        public bool MultiSelect { get; set; }
     }
 
     public class OptionsDetail
     {
         public bool ShowDetailTabs { get; set; }
-        public bool EnableMasterViewMode { get; set; }
     }
 
     public abstract class BaseView : Component, ISupportInitialize
@@ -590,18 +575,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public DataRow GetFocusedDataRow()
         {
-            return GetDataRow(FocusedRowHandle);
+            DataRowView rowView = GetFocusedRow() as DataRowView;
+            return rowView == null ? null : rowView.Row;
         }
 
-        public object GetRow(int rowHandle)
+        private object GetRow(int rowHandle)
         {
             return Grid == null || rowHandle < 0 || rowHandle >= Grid.Rows.Count ? null : Grid.Rows[rowHandle].DataBoundItem;
-        }
-
-        public DataRow GetDataRow(int rowHandle)
-        {
-            DataRowView rowView = GetRow(rowHandle) as DataRowView;
-            return rowView == null ? null : rowView.Row;
         }
 
         public object GetRowCellValue(int rowHandle, string fieldName)
@@ -621,12 +601,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             return column.DisplayFormat.GetDisplayText(GetRowCellValue(rowHandle, column));
-        }
-
-        public void RefreshData()
-        {
-            if (GridControl != null)
-                GridControl.RefreshDataSource();
         }
 
         /// <summary>
@@ -775,14 +749,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public class GridView : DevExpress.XtraGrid.Views.Base.ColumnView
     {
-        public GridView()
-        {
-        }
-
-        public GridView(GridControl gridControl)
-        {
-            GridControl = gridControl;
-        }
     }
 }
 

@@ -13,44 +13,18 @@ namespace DevExpress.XtraLayout.Utils
 {
     public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
 
-    public class Padding
-    {
-        public Padding(int all)
-        {
-            Left = Top = Right = Bottom = all;
-        }
-
-        public Padding(int left, int right, int top, int bottom)
-        {
-            Left = left;
-            Right = right;
-            Top = top;
-            Bottom = bottom;
-        }
-
-        public int Left { get; set; }
-        public int Right { get; set; }
-        public int Top { get; set; }
-        public int Bottom { get; set; }
-    }
 }
 
 namespace DevExpress.XtraLayout
 {
     public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
 
-    public enum TextLocation { Default, Left, Top, Right, Bottom }
 
     public class CaptionImageOptions
     {
         public Image Image { get; set; }
     }
 
-    public class LayoutAppearance
-    {
-        public AppearanceObject ItemCaption { get; } = new AppearanceObject();
-        public AppearanceObject Control { get; } = new AppearanceObject();
-    }
 
     public abstract class BaseLayoutItem : Component, ISupportInitialize
     {
@@ -74,7 +48,6 @@ namespace DevExpress.XtraLayout
 
         public int TextToControlDistance { get; set; }
 
-        public TextLocation TextLocation { get; set; }
 
         public Point Location { get; set; }
 
@@ -88,11 +61,8 @@ namespace DevExpress.XtraLayout
 
         public bool AllowHotTrack { get; set; }
 
-        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
 
-        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
 
-        public LayoutAppearance AppearanceItemCaption { get; } = new LayoutAppearance();
 
         public CaptionImageOptions ImageOptions { get; } = new CaptionImageOptions();
 
@@ -213,12 +183,6 @@ namespace DevExpress.XtraLayout
 
         public CaptionImageOptions CaptionImageOptions { get; } = new CaptionImageOptions();
 
-        public LayoutControlItem AddItem()
-        {
-            LayoutControlItem item = new LayoutControlItem();
-            _Items.Add(item);
-            return item;
-        }
 
         internal override void Arrange(LayoutControl owner, Control host, Point origin, bool hidden)
         {

@@ -17,23 +17,9 @@ namespace DevExpress.XtraTreeList
     public class TreeListOptionsView
     {
         public bool ShowRoot { get; set; }
-        public bool ShowColumns { get; set; }
-        public bool ShowIndicator { get; set; }
-        public bool ShowHorzLines { get; set; }
-        public bool ShowVertLines { get; set; }
     }
 
-    public class FocusedNodeChangedEventArgs : EventArgs
-    {
-        public FocusedNodeChangedEventArgs(TreeNode node)
-        {
-            Node = node;
-        }
 
-        public TreeNode Node { get; private set; }
-    }
-
-    public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
 
     public class TreeList : TreeView, ISupportInitialize
     {
@@ -49,7 +35,6 @@ namespace DevExpress.XtraTreeList
             ParentFieldName = "";
         }
 
-        public event FocusedNodeChangedEventHandler FocusedNodeChanged;
 
         public TreeListColumnCollection Columns
         {
@@ -122,12 +107,6 @@ namespace DevExpress.XtraTreeList
             OnClick(e);
         }
 
-        protected override void OnAfterSelect(TreeViewEventArgs e)
-        {
-            base.OnAfterSelect(e);
-            if (FocusedNodeChanged != null)
-                FocusedNodeChanged(this, new FocusedNodeChangedEventArgs(e.Node));
-        }
 
         private void Fill()
         {
@@ -189,7 +168,6 @@ namespace DevExpress.XtraTreeList.Columns
     public class TreeListOptionsColumn
     {
         public bool FixedWidth { get; set; }
-        public bool AllowEdit { get; set; }
     }
 
     public class TreeListColumn
