@@ -126,12 +126,10 @@ namespace SMSClient.Tests
             }
             Assert.Contains("<td>Anne Andrews</td>", File.ReadAllText("customers.html"));
 
-            DataGridViewColumn name = Gui.Field<DevExpress.XtraGrid.GridControl>(enquiry, "gridTab1").Controls.OfType<DataGridView>().Single().Columns["gc1Name"];
-            int designed = name.Width;
-            name.Width = designed + 100;
+            int designed = NameColumn(enquiry).Width;
+            NameColumn(enquiry).Width = designed + 100;
             ClickLayout(enquiry, "barButtonItemSaveLayout");
-            name = NameColumn(enquiry);
-            name.Width = designed + 10;
+            NameColumn(enquiry).Width = designed + 10;
             ClickLayout(enquiry, "barButtonItemLoadLayout");
             Assert.Equal(designed + 100, NameColumn(enquiry).Width);
             ClickLayout(enquiry, "barButtonItemRestoreLayout");

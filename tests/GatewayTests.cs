@@ -144,7 +144,10 @@ namespace SMSClient.Tests
             return client;
         }
 
-        private static SMSUser NewSMSUser()
+        /// <summary>
+        /// An SMSUser with the header that the program builds from its configuration.
+        /// </summary>
+        internal static SMSUser NewSMSUser()
         {
             SMSUser smsUser = new SMSUser();
             NewClient().BuildSMSHeader(smsUser);

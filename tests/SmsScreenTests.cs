@@ -59,7 +59,7 @@ namespace SMSClient.Tests
             Assert.Equal(new[] { "Send SMS: The SMS was sent successfully." }, dialogs);
             Assert.Equal(new[] { "082-123-4567", "083-765-4321" }, GatewayJob(1001).Select(s => s.NumberTo));
             Assert.Equal(new[] { "082-123-4567:1001", "083-765-4321:1001" }, JobRegisterData.SelectAll().Select(j => j.CellNumber + ":" + j.ExternalJobID));
-            Assert.Equal(8, NewSMSUser().GetSMSCredits());
+            Assert.Equal(8, GatewayTests.NewSMSUser().GetSMSCredits());
         }
 
         [Fact]
@@ -307,7 +307,7 @@ namespace SMSClient.Tests
         public void History_ShowsTheGatewaysDeliveryStatusOfTheFocusedJob()
         {
             _Gateway = StandInProcess.Gateway(10);
-            SMSUser smsUser = NewSMSUser();
+            SMSUser smsUser = GatewayTests.NewSMSUser();
             smsUser.AddSMS("082-123-4567", "", "Your order is ready");
             smsUser.AddSMS("083-765-4321", "", "Your order is ready");
             Assert.True(smsUser.SendBatch());
@@ -416,20 +416,11 @@ namespace SMSClient.Tests
 
         private static string QueuedRequest(string number, string message)
         {
-            SMSUser smsUser = NewSMSUser();
+            SMSUser smsUser = GatewayTests.NewSMSUser();
             smsUser.ActionStart = DateTime.Now;
             smsUser.ActionEnd = DateTime.Now.AddDays(1);
             smsUser.AddSMS(number, "", message);
             return smsUser.FormattedRequest();
-        }
-
-        private static SMSUser NewSMSUser()
-        {
-            clsSMSClient client = new clsSMSClient();
-            client.ReadConfiguration();
-            SMSUser smsUser = new SMSUser();
-            client.BuildSMSHeader(smsUser);
-            return smsUser;
         }
 
         /// <summary>
@@ -437,7 +428,7 @@ namespace SMSClient.Tests
         /// </summary>
         private static List<DeliveryStatus> GatewayJob(long jobID)
         {
-            return frmDeliveryStatus.ReadDeliveryStatus(NewSMSUser().GetSMSDeliveryStatus(jobID)).ToList();
+            return frmDeliveryStatus.ReadDeliveryStatus(GatewayTests.NewSMSUser().GetSMSDeliveryStatus(jobID)).ToList();
         }
         #endregion
     }
