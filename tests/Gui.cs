@@ -58,6 +58,22 @@ namespace SMSClient.Tests
         }
 
         /// <summary>
+        /// Clicks a point of a control with the mouse's left button: the press and the release go
+        /// through the control's own message handling, as the display's mouse events do.
+        /// </summary>
+        internal static void MouseClick(Control control, System.Drawing.Point point)
+        {
+            IntPtr position = (IntPtr)((point.Y << 16) | point.X);
+            // WM_LBUTTONDOWN with the left button held, then WM_LBUTTONUP.
+            foreach (int message in new[] { 0x201, 0x202 })
+            {
+                object[] args = { Message.Create(control.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), position) };
+                typeof(Control).GetMethod("WndProc", Members).Invoke(control, args);
+            }
+            Pump();
+        }
+
+        /// <summary>
         /// Clicks a bar item where it shows on its bar or in its open menu.
         /// </summary>
         internal static void Click(DevExpress.XtraBars.BarItem item)

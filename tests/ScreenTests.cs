@@ -58,6 +58,27 @@ namespace SMSClient.Tests
         }
 
         [Fact]
+        public void NavigationTree_AMouseClickOnANodeOpensThatNodesScreenOnce()
+        {
+            frmSMSClient main = new frmSMSClient();
+            try
+            {
+                Gui.Show(main);
+                TreeList navigation = Gui.Field<TreeList>(main, "treeListNavigation");
+                TreeNode bulk = AllNodes(navigation.Nodes).Single(n => ((NavigationRecord)n.Tag).MenuKey == "SMS002");
+                TreeNode outbox = AllNodes(navigation.Nodes).Single(n => ((NavigationRecord)n.Tag).MenuKey == "SMS004");
+
+                Assert.Equal(new[] { "Send Bulk SMS: " }, Gui.Dialogs(() => Gui.MouseClick(navigation, bulk.Bounds.Location + new System.Drawing.Size(5, 5))));
+                Assert.Empty(Gui.Dialogs(() => Gui.MouseClick(navigation, outbox.Bounds.Location + new System.Drawing.Size(5, 5))));
+                Assert.Equal(new[] { "Outbox" }, main.MdiChildren.Select(f => f.Text));
+            }
+            finally
+            {
+                main.Close();
+            }
+        }
+
+        [Fact]
         public void TemplatesScreen_ShowsTheTemplatesRows()
         {
             TemplateData.Insert(new Template { TemplateText = "Your order is ready" });

@@ -98,13 +98,15 @@ namespace DevExpress.XtraTreeList
         }
 
         /// <summary>
-        /// A click on a node focuses it and raises Click, as the tree list does.
+        /// A press on a node focuses it, as the tree list does, so that the Click that Mono's
+        /// TreeView raises at the release, before its own selection, comes with that node focused.
         /// </summary>
-        protected override void OnNodeMouseClick(TreeNodeMouseClickEventArgs e)
+        protected override void OnMouseDown(MouseEventArgs e)
         {
-            base.OnNodeMouseClick(e);
-            SelectedNode = e.Node;
-            OnClick(e);
+            base.OnMouseDown(e);
+            TreeNode node = GetNodeAt(e.Location);
+            if (node != null)
+                SelectedNode = node;
         }
 
 
