@@ -3,14 +3,17 @@
 # DISPLAY is set).
 #   ./start.sh [USERID PASSWORD CREDITS]
 # The gateway's account defaults to the user ID and password that the program's database holds
-# (Parameters rows 2 and 3), with 100 credits. The stand-ins stop when the program closes.
+# (Parameters rows 2 and 3), or is empty when there is none, with 100 credits. The stand-ins stop
+# when the program closes.
 set -euo pipefail
 cd "$(dirname "$0")"
 [ -f 002_SMSClient/bin/Debug/net48/SMSClient.exe ] || dotnet build SMSClient.slnx
 app=002_SMSClient/bin/Debug/net48
 gateway=$PWD/stubs/SmsGateway/bin/Debug/net48/SmsGateway.exe
-user=${1:-$(sqlite3 "$app/SMS.db" "SELECT ParameterValue FROM Parameters WHERE ParameterID = 2;")}
-password=${2:-$(sqlite3 "$app/SMS.db" "SELECT ParameterValue FROM Parameters WHERE ParameterID = 3;")}
+# Read-only, so that a missing database is not made here: the program asks for its connection.
+db() { sqlite3 -readonly "$app/SMS.db" "$1" 2>/dev/null || true; }
+user=${1:-$(db "SELECT ParameterValue FROM Parameters WHERE ParameterID = 2;")}
+password=${2:-$(db "SELECT ParameterValue FROM Parameters WHERE ParameterID = 3;")}
 credits=${3:-100}
 
 if [ -z "${DISPLAY:-}" ]; then

@@ -196,6 +196,7 @@ namespace SMSClient.Tests
 
             Assert.Equal(new[] { "Database  Connection: " }, dialogs);
             Assert.True(main.IsDisposed || !main.Visible);
+            Assert.False(File.Exists(TestDatabase.FileName));
         }
 
         private static List<string> ToolsItem(frmSMSClient main, string item, params Action<Form>[] handlers)

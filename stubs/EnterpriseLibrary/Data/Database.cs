@@ -172,11 +172,15 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data
             return "SELECT * FROM " + (view.StartsWith("[") ? view : "[" + view + "]");
         }
 
-        /// <summary>The configured string with '\' in Data Source turned into this system's separator.</summary>
+        /// <summary>
+        /// The configured string with '\' in Data Source turned into this system's separator. A
+        /// missing file fails to open, as with SQL Server Compact, rather than being made empty.
+        /// </summary>
         private static string ToProviderConnectionString(string connectionString)
         {
             DbConnectionStringBuilder builder = new DbConnectionStringBuilder();
             builder.ConnectionString = connectionString;
+            builder["FailIfMissing"] = true;
             object dataSource;
             if (Path.DirectorySeparatorChar != '\\' && builder.TryGetValue("Data Source", out dataSource) && dataSource != null)
                 builder["Data Source"] = dataSource.ToString().Replace('\\', Path.DirectorySeparatorChar);
