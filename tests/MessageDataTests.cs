@@ -32,6 +32,9 @@ namespace SMSClient.Tests
             template.TemplateText = "Dear <Salutation>";
             TemplateData.Update(template);
             Assert.Contains(TemplateData.SelectAll(), t => t.TemplateID == template.TemplateID && t.TemplateText == "Dear <Salutation>");
+            clsSMSClient client = new clsSMSClient();
+            Assert.True(client.SaveSMSTemplate(template.TemplateID, "Dear <Name>"));
+            Assert.Equal("Dear <Name>", client.GetSMSTemplate(template.TemplateID).Tables[0].Rows[0]["Template"]);
 
             TemplateData.Delete(template);
             Assert.Equal(1, TemplateData.CountTemplates());
@@ -78,6 +81,13 @@ namespace SMSClient.Tests
 
             Assert.True(QueueData.Delete(item.ID));
             Assert.Empty(QueueData.SelectAll());
+
+            // A request without an action window is open at both ends.
+            Assert.True(QueueData.Insert(new QueueItem("<ENVELOPE><SMS NUMBER=\"0821234567\" MSG=\"Hello\" /></ENVELOPE>")));
+            item = Assert.Single(QueueData.SelectAll());
+            Assert.Equal(DateTime.MinValue, item.ActionWindowStart);
+            Assert.Equal(DateTime.MaxValue, item.ActionWindowEnd);
+            Assert.Equal("Hello", item.Message);
         }
 
         [Fact]

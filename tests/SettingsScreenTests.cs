@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -109,6 +110,9 @@ namespace SMSClient.Tests
         [Fact]
         public void ConnectionSettings_TestTellsWhetherTheDatabaseCanBeRead()
         {
+            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            config.ConnectionStrings.ConnectionStrings.Add(new ConnectionStringSettings("Logging", "Server=logs;Database=Logging;"));
+            config.Save(ConfigurationSaveMode.Modified);
             using (frmConnectionSettings settings = new frmConnectionSettings())
             {
                 Gui.Show(settings);
@@ -128,6 +132,11 @@ namespace SMSClient.Tests
                 Gui.Click(ok);
                 Assert.True(settings.SettingsOK);
             }
+            // The logging database's string is kept as it was.
+            config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            Assert.Equal("Server=logs;Database=Logging;", config.ConnectionStrings.ConnectionStrings["Logging"].ConnectionString);
+            config.ConnectionStrings.ConnectionStrings.Remove("Logging");
+            config.Save(ConfigurationSaveMode.Modified);
         }
 
         [Fact]
@@ -173,6 +182,9 @@ namespace SMSClient.Tests
                 {
                     Gui.Show(main);
                     ToolsItem(main, "barButtonItemSendErrorLog");
+                    // With no address configured, the sender is this user on this machine.
+                    TestDatabase.Execute("UPDATE Parameters SET ParameterValue = '' WHERE ParameterID = 5;");
+                    ToolsItem(main, "barButtonItemSendErrorLog");
                 }
                 finally
                 {
@@ -180,7 +192,10 @@ namespace SMSClient.Tests
                 }
             }
 
-            string mail = File.ReadAllText(Directory.GetFiles(folder).Single());
+            Assert.Equal(2, Directory.GetFiles(folder).Length);
+            Assert.Contains(Directory.GetFiles(folder), file => File.ReadAllText(file).Contains("<" + Environment.UserName + "@" + Environment.MachineName + ">"));
+
+            string mail = File.ReadAllText(Directory.GetFiles(folder).First(file => File.ReadAllText(file).Contains("shop@shop.example")));
             Assert.Contains("To: support@errorlogs.example", mail);
             Assert.Contains("filename=ErrorLog.log", mail);
             Assert.Contains(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("Message: the gateway could not be reached\n")).Substring(0, 40), mail.Replace("\n", "").Replace("\r", ""));

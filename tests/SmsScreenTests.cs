@@ -52,6 +52,10 @@ namespace SMSClient.Tests
                 Gui.Field<MemoEdit>(form, "medtMessage").Text = "Your order is ready";
                 Gui.Field<MemoEdit>(form, "medtFooter").Text = "Thanks, the shop";
                 Assert.True(send.Enabled);
+                // A number typed short of 12 characters would not be added on sending.
+                Gui.Field<TextEdit>(form, "tedtCellularNo").Text = "082-123";
+                Assert.False(send.Enabled);
+                Gui.Field<TextEdit>(form, "tedtCellularNo").Text = "";
 
                 dialogs = Gui.Dialogs(() => Gui.Click(send));
             }

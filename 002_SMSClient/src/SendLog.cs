@@ -31,11 +31,11 @@ namespace SMSClient
 
                     SMSClient.ReadConfiguration();
 
-                    // With no configured address, the sender is the OS version followed by the
-                    // user name.
+                    // With no configured address, the sender is named after the OS version, at the
+                    // user name on this machine.
                     MailMessage message =
                         new MailMessage(
-                            SMSClient.EmailAddress == null ? string.Format("{0}{1}", Environment.OSVersion, Environment.UserName) : SMSClient.EmailAddress,
+                            string.IsNullOrEmpty(SMSClient.EmailAddress) ? string.Format("\"{0}\" <{1}@{2}>", Environment.OSVersion, Environment.UserName, Environment.MachineName) : SMSClient.EmailAddress,
                             "support@errorlogs.example",
                             "SMSClient Error Log " + logMessage,
                             "See the attached error log.");
@@ -65,11 +65,16 @@ namespace SMSClient
                         throw new Exception(string.Format("Exception when sending error log. Message: {0}\nSource: {1}\nStack: {2}\nData: {3}",
                             ex.Message, ex.Source, ex.StackTrace, ex.Data));
                     }
+                    finally
+                    {
+                        // Disposing the attachment releases its stream before the copy is deleted,
+                        // whether or not the send succeeded.
+                        data.Dispose();
+                        message.Dispose();
+                        client.Dispose();
 
-                    // Disposing the attachment releases its stream before the copy is deleted.
-                    data.Dispose();
-
-                    File.Delete("ErrorLog.log");
+                        File.Delete("ErrorLog.log");
+                    }
                 }
             }
             catch (Exception ex)

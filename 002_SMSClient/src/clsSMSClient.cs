@@ -8,6 +8,7 @@ using System.Data;
 using System.Data.Common;
 using System.IO;
 using Common;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Net.Sockets;
 using System.Windows.Forms;
@@ -81,6 +82,7 @@ namespace SMSClient
         {
             // Lazily loads from the database whenever the value is null or empty. Every read of an
             // unset URL therefore costs a query, which also refreshes UserID and UserPassword.
+            [MethodImpl(MethodImplOptions.Synchronized)]
             get
             {
                 if (this._SMSGatewayURL == null || this._SMSGatewayURL == "")
@@ -95,6 +97,7 @@ namespace SMSClient
         /// </summary>
         public string UserID
         {
+            [MethodImpl(MethodImplOptions.Synchronized)]
             get
             {
                 if (this._UserID == null || this._UserID == "")
@@ -110,6 +113,7 @@ namespace SMSClient
         /// </summary>
         public string UserPassword
         {
+            [MethodImpl(MethodImplOptions.Synchronized)]
             get
             {
 
@@ -197,6 +201,7 @@ namespace SMSClient
         /// Reads the configuration from the database
         /// </summary>
         /// <returns>Returns true on success, otherwise false</returns>
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public bool ReadConfiguration()
         {
             try
@@ -204,7 +209,9 @@ namespace SMSClient
                 DataSet ds = null;
 
                 // These three are cleared before reading so that a failed read leaves them empty.
-                // The getters below then retry ReadConfiguration on their next access.
+                // The getters below then retry ReadConfiguration on their next access. The read
+                // and those getters hold this object's lock, so no other thread sees them empty
+                // while they are read again.
                 this._SMSGatewayURL = "";
                 this._UserID = "";
                 this._UserPassword = "";
@@ -341,7 +348,7 @@ namespace SMSClient
             catch (Exception ex)
             {
                 Utilities.LogException(ex, false);
-                return true;
+                return false;
             }
         }
 
@@ -1007,7 +1014,7 @@ namespace SMSClient
                 DatabaseProviderFactory factory = new DatabaseProviderFactory();
                 Database db = factory.CreateDefault();
 
-                string sql = string.Format("SELECT * FROM SMSTemplates WHERE TemplateID = {0};", templateID);
+                string sql = string.Format("SELECT * FROM Templates WHERE TemplateID = {0};", templateID);
                 DbCommand dbCommand = db.GetSqlStringCommand(sql);
                 return db.ExecuteDataSet(dbCommand);
             }
@@ -1025,7 +1032,7 @@ namespace SMSClient
                 DatabaseProviderFactory factory = new DatabaseProviderFactory();
                 Database db = factory.CreateDefault();
 
-                string sql = "UPDATE SMSTemplates SET Template = @Template WHERE TemplateID = @TemplateID;";
+                string sql = "UPDATE Templates SET Template = @Template WHERE TemplateID = @TemplateID;";
 
                 DbCommand dbCommand = db.GetSqlStringCommand(sql);
                 db.AddInParameter(dbCommand, "@TemplateID", DbType.Int32, templateID);
@@ -1106,7 +1113,8 @@ namespace SMSClient
             {
                 try
                 {
-                    TcpClient client = new TcpClient(this._SMSGatewayURL.Substring(7, this._SMSGatewayURL.IndexOf("/", 7) - 7), 80);
+                    Uri gateway = new Uri(this.SMSGatewayURL);
+                    TcpClient client = new TcpClient(gateway.Host, gateway.Port);
                     client.Close();
                     SMSConsumer.SMSUser su = new SMSConsumer.SMSUser();
                     this.BuildSMSHeader(su);
@@ -1234,11 +1242,16 @@ namespace SMSClient
                                     List<Customer> customers = new List<Customer>();
                                     customers.Add(CustomerData.SelectByAccountNo(accNo));
                                     // LogBulkSMS writes only customers with Select set, so this
-                                    // flag must be set here. If no customer matches the code,
-                                    // customers[0] is null, and the exception ends parsing of the
-                                    // rest of the request.
-                                    customers[0].Select = true;
-                                    this.LogBulkSMS(customers, message, externalJobID, actionWindowStart, actionWindowEnd);
+                                    // flag must be set here. A code that no longer matches a
+                                    // customer is logged as a message to its number, like one
+                                    // without a code.
+                                    if (customers[0] != null)
+                                    {
+                                        customers[0].Select = true;
+                                        this.LogBulkSMS(customers, message, externalJobID, actionWindowStart, actionWindowEnd);
+                                    }
+                                    else
+                                        this.LogSingleSMS(-1, cellNumber, message, externalJobID, actionWindowStart, actionWindowEnd);
                                 }
                                 else
                                 {

@@ -52,7 +52,8 @@ namespace SMSClient
                 Cursor.Current = Cursors.WaitCursor;
 
                 // A failed read is logged and not shown to the user. Fields filled before the
-                // failure keep their new values, and Save stays as it was.
+                // failure keep their new values, and Save is turned off, so that they are not
+                // saved over the stored settings.
                 try
                 {
                     //Read the current configuration
@@ -103,6 +104,7 @@ namespace SMSClient
                     //Log the exception
                     //
                     Classes.Utilities.LogException(ex, false);
+                    this.barButtonItemSave.Enabled = false;
                 }
             }
             finally

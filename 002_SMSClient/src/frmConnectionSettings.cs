@@ -51,8 +51,12 @@ namespace SMSClient {
             try {
                 Cursor.Current = Cursors.WaitCursor;
                 // The new values are written to the config file before the test, because
-                // ReadConfiguration reads the saved settings, not the fields.
-                SaveNewConnectionString();
+                // ReadConfiguration reads the saved settings, not the fields. When they cannot be
+                // saved, the old settings are not tested and OK stays disabled.
+                if (!SaveNewConnectionString()) {
+                    btnOK.Enabled = false;
+                    return;
+                }
                 lblConnectionStatus.Text = "Testing connection...";
                 // Drops the cached connectionStrings section so the values just saved are read
                 // back instead of those loaded at startup.
@@ -88,9 +92,10 @@ namespace SMSClient {
         /// <summary>
         /// Rebuilds each connection string key by key, keeping its key order and original key
         /// spelling, replacing server, database, user id and password with the field values and
-        /// copying other pairs as found.
+        /// copying other pairs as found. A string naming the "logging" database is left as it is,
+        /// as Load leaves it out of the fields. Returns false when the settings were not saved.
         /// </summary>
-        private void SaveNewConnectionString() {
+        private bool SaveNewConnectionString() {
             String connectionString = "";
 
             try {
@@ -101,6 +106,10 @@ namespace SMSClient {
 
                     for (int j = 0; j < settings.Length; j++) {
                         String[] parts = settings[j].ToString().Split('=');
+                        if ((parts[0].ToLower() == "database") && (parts[1].ToLower() == "logging")) {
+                            connectionString = "";
+                            break;
+                        }
 
                         switch (parts[0].ToLower()) {
                             case "server":
@@ -131,7 +140,7 @@ namespace SMSClient {
                             DevExpress.XtraEditors.XtraMessageBox.Show(this.LookAndFeel.ActiveLookAndFeel, "Connection strings are read-only", "Connection Settings", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             // Returning here skips the Save call, so nothing from this pass is
                             // written to the file.
-                            return;
+                            return false;
                         }
 
                         config.ConnectionStrings.ConnectionStrings[i].ConnectionString = connectionString;
@@ -144,9 +153,11 @@ namespace SMSClient {
                 }
 
                 config.Save(ConfigurationSaveMode.Modified);
+                return true;
             }
             catch (Exception ex) {
                 DevExpress.XtraEditors.XtraMessageBox.Show(this.LookAndFeel.ActiveLookAndFeel, "Connection settings could not be saved.\nReason: " + ex.Message, "Save Connection Settings", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return false;
             }
         }
 

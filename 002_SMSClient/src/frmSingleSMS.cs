@@ -71,10 +71,10 @@ namespace SMSClient
         private void medtMessage_EditValueChanged(object sender, EventArgs e)
         {
             var messageCount = 1;
-            // The count ignores the joining space that SplitMessage sees. For example, with a
-            // 430-character message and a 20-character footer, 440 - 450 = -10, one pass adds 440,
-            // and the label shows 2 messages with 430 characters available.
-            var charsAvailable = MAXSMSLENGTH - medtMessage.Text.Length - medtFooter.Text.Length;
+            // The count is taken over the same joined text that SplitMessage sees. For example,
+            // with a 430-character message and a 19-character footer, 440 - 450 = -10, one pass
+            // adds 440, and the label shows 2 messages with 430 characters available.
+            var charsAvailable = MAXSMSLENGTH - $@"{medtMessage.Text} {medtFooter.Text}".Trim().Length;
             // Each pass opens one more message of MAXSMSLENGTH characters until the remainder is
             // no longer negative, so messageCount is always at least 1.
             while (charsAvailable < 0)
@@ -187,6 +187,9 @@ namespace SMSClient
         /// </summary>
         private bool SendSMS()
         {
+            // Set once the gateway has taken the batch, so that a later failure still reports
+            // the SMS as sent and SendOrQueue does not queue it again.
+            var done = false;
             try
             {
                 AddNumberToList();
@@ -200,7 +203,6 @@ namespace SMSClient
 
                 BuildSMSBatch(smsUser);
 
-                var done = false;
                 // The loop repeats only while the user chooses Retry, and only when the delivery
                 // method is Send. With SendOrQueue it returns false so that btnOK_Click can queue
                 // instead.
@@ -232,7 +234,7 @@ namespace SMSClient
             catch (Exception ex)
             {
                 Utilities.LogException(ex, false);
-                return false;
+                return done;
             }
         }
 
@@ -311,9 +313,11 @@ namespace SMSClient
 
         private void EnableOKButton()
         {
-            // Send is enabled as soon as the number box holds any text. The 12-character rule in
-            // AddNumberToList is applied only when sending.
-            btnOK.Enabled = (tedtCellularNo.Text.Length > 0 || lstRecipients.Items.Count > 0) && medtMessage.Text.Length > 0;
+            // Send is enabled once the number box holds a number of at least 12 characters, the
+            // rule by which AddNumberToList adds it when sending, or once it is empty and the list
+            // holds a number. A shorter number in the box keeps Send disabled, as it would be
+            // dropped.
+            btnOK.Enabled = (tedtCellularNo.Text.Length >= 12 || tedtCellularNo.Text.Length == 0 && lstRecipients.Items.Count > 0) && medtMessage.Text.Length > 0;
         }
 
         /// <summary>

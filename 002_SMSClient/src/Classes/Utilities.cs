@@ -29,16 +29,18 @@ namespace SMSClient.Classes {
                 s = text;
             }
             
-            // A new Font is created on every paint and is not disposed here.
-            Font f = new Font("Verdana", 14, FontStyle.Regular);
-            StringFormat sf = new StringFormat() { 
+            // A new Font is created on every paint and disposed after drawing.
+            using (Font f = new Font("Verdana", 14, FontStyle.Regular))
+            using (StringFormat sf = new StringFormat() { 
                 Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center
-            };
-            // Insets the left and top by 5 and shrinks width and height by 5, so the right and
-            // bottom edges are not inset.
-            Rectangle r = new Rectangle(e.Bounds.Left + 5, e.Bounds.Top + 5, e.Bounds.Width - 5, e.Bounds.Height - 5);
-            // When data is present s stays empty, so nothing visible is drawn.
-            e.Graphics.DrawString(s, f, Brushes.Gainsboro, r, sf);
+            })
+            {
+                // Insets the left and top by 5 and shrinks width and height by 5, so the right and
+                // bottom edges are not inset.
+                Rectangle r = new Rectangle(e.Bounds.Left + 5, e.Bounds.Top + 5, e.Bounds.Width - 5, e.Bounds.Height - 5);
+                // When data is present s stays empty, so nothing visible is drawn.
+                e.Graphics.DrawString(s, f, Brushes.Gainsboro, r, sf);
+            }
         }
         
         /// <summary>
@@ -49,9 +51,11 @@ namespace SMSClient.Classes {
         internal static IPStatus PingHost(string hostName) {
             // Send blocks until a reply comes or the default timeout ends; an unresolvable host
             // throws rather than returning a status.
-            Ping pingSender = new Ping();
-            PingReply reply = pingSender.Send(hostName);
-            return reply.Status;
+            using (Ping pingSender = new Ping())
+            {
+                PingReply reply = pingSender.Send(hostName);
+                return reply.Status;
+            }
         }
         
         /// <summary>

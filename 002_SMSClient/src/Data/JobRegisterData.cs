@@ -86,14 +86,13 @@ namespace SMSClient.Data
                 db.AddInParameter(cmd, "@CustomerID", DbType.Int32, jobRegister.CustomerID);
                 db.AddInParameter(cmd, "@CellNo", DbType.String, jobRegister.CellNumber);
                 db.AddInParameter(cmd, "@UserName", DbType.String, jobRegister.UserName);
-                // Unlike Insert, Update passes the dates as they are, so a DateTime.MinValue left
-                // on the object reaches the database unchanged.
-                db.AddInParameter(cmd, "@DateReceived", DbType.DateTime, jobRegister.DateReceived);
-                db.AddInParameter(cmd, "@DateCompleted", DbType.DateTime, jobRegister.DateCompleted);
-                db.AddInParameter(cmd, "@DateLastChecked", DbType.DateTime, jobRegister.DateLastChecked);
+                // As in Insert, DateTime.MinValue becomes 1900-01-01 before it is stored.
+                db.AddInParameter(cmd, "@DateReceived", DbType.DateTime, jobRegister.DateReceived == DateTime.MinValue ? Convert.ToDateTime("1900-01-01") : jobRegister.DateReceived);
+                db.AddInParameter(cmd, "@DateCompleted", DbType.DateTime, jobRegister.DateCompleted == DateTime.MinValue ? Convert.ToDateTime("1900-01-01") : jobRegister.DateCompleted);
+                db.AddInParameter(cmd, "@DateLastChecked", DbType.DateTime, jobRegister.DateLastChecked == DateTime.MinValue ? Convert.ToDateTime("1900-01-01") : jobRegister.DateLastChecked);
                 db.AddInParameter(cmd, "@Message", DbType.String, jobRegister.Message);
-                db.AddInParameter(cmd, "@ActionStart", DbType.DateTime, jobRegister.ActionStart);
-                db.AddInParameter(cmd, "@ActionEnd", DbType.DateTime, jobRegister.ActionEnd);
+                db.AddInParameter(cmd, "@ActionStart", DbType.DateTime, jobRegister.ActionStart == DateTime.MinValue ? Convert.ToDateTime("1900-01-01") : jobRegister.ActionStart);
+                db.AddInParameter(cmd, "@ActionEnd", DbType.DateTime, jobRegister.ActionEnd == DateTime.MinValue ? Convert.ToDateTime("1900-01-01") : jobRegister.ActionEnd);
                 db.AddInParameter(cmd, "@ExternalJobID", DbType.Int64, jobRegister.ExternalJobID);
 
                 // Returns false when no row has the given JobID, as well as on error.

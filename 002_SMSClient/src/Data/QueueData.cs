@@ -196,15 +196,14 @@ namespace SMSClient.Data
                 // keyword. For example, ACTIONWINDOWSTART="2020-01-01 08:00" yields 2020-01-01
                 // 08:00.
                 int pos = queue.FormattedRequest.IndexOf("ACTIONWINDOWSTART");
-                // If the keyword is missing, IndexOf returns -1 and the quote search starts at 0.
-                // The window falls back to MinValue only if no quote exists at all, which makes
-                // pos 0.
-                pos = queue.FormattedRequest.IndexOf("\"", pos) + 1;
+                // If the keyword is missing, or no quote follows it, pos is 0 and the window
+                // falls back to MinValue.
+                pos = pos < 0 ? 0 : queue.FormattedRequest.IndexOf("\"", pos) + 1;
                 queue.ActionWindowStart = pos > 0 ? DateTime.Parse(queue.FormattedRequest.Substring(pos, queue.FormattedRequest.IndexOf("\"", pos) - pos)) : DateTime.MinValue;
                 pos = queue.FormattedRequest.IndexOf("ACTIONWINDOWEND");
-                pos = queue.FormattedRequest.IndexOf("\"", pos) + 1;
-                // A missing end quote falls back to DateTime.MaxValue, so the window has no upper
-                // limit.
+                pos = pos < 0 ? 0 : queue.FormattedRequest.IndexOf("\"", pos) + 1;
+                // A missing end keyword or quote falls back to DateTime.MaxValue, so the window has
+                // no upper limit.
                 queue.ActionWindowEnd = pos > 0 ? DateTime.Parse(queue.FormattedRequest.Substring(pos, queue.FormattedRequest.IndexOf("\"", pos) - pos)) : DateTime.MaxValue;           
                 // The search for MSG starts after the window-end value, so the keyword order in
                 // the request matters. An unmatched quote makes Substring throw, and the method

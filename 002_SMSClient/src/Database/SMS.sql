@@ -27,7 +27,6 @@ CREATE TABLE [JobRegister] ([JobID] INTEGER PRIMARY KEY, [StatusID] int NULL, [C
 CREATE TABLE [JobRegisterCellNumbers] ([JobID] bigint NOT NULL, [CellNumber] nvarchar(50) NULL);
 
 CREATE TABLE [Templates] ([TemplateID] INTEGER PRIMARY KEY, [Template] nvarchar(500) NOT NULL);
-CREATE TABLE [SMSTemplates] ([TemplateID] INTEGER PRIMARY KEY, [Template] nvarchar(500) NOT NULL);
 CREATE TABLE [Queue] ([ID] INTEGER PRIMARY KEY, [FormattedRequest] ntext NULL, [Status] int NULL);
 CREATE TABLE [Users] ([UserID] INTEGER PRIMARY KEY, [Username] nvarchar(50) NOT NULL COLLATE NOCASE, [Email] nvarchar(50) NULL, [EmailUsername] nvarchar(100) NULL, [SMSFooter] nvarchar(50) NULL, [AutoPrint] int NOT NULL, [ProxyUsername] nvarchar(50) NULL, [ProxyPassword] nvarchar(50) NULL);
 CREATE UNIQUE INDEX [UQ__Users__Username] ON [Users] ([Username] Asc);

@@ -34,8 +34,8 @@ namespace SMSClient.SMSClientGUI
         }
         private void bedtFilename_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            this.openFileDialog1.ShowDialog();
-            this.bedtFilename.Text = this.openFileDialog1.FileName;
+            if (this.openFileDialog1.ShowDialog() == DialogResult.OK)
+                this.bedtFilename.Text = this.openFileDialog1.FileName;
         }
         private void btnOK_Click(object sender, EventArgs e)
         {
