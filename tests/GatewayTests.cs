@@ -1,7 +1,10 @@
 using System;
 using System.Diagnostics;
 using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
@@ -79,6 +82,47 @@ namespace SMSClient.Tests
 
             Assert.False(smsUser.SendBatch());
             Assert.Equal("Invalid user ID or password.", smsUser.GatewayErrMsg);
+        }
+
+        [Fact]
+        public void SendBatch_WritesTheActionWindowInEnglishUnderAnotherCulture()
+        {
+            StartGateway(10);
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+            try
+            {
+                SMSUser smsUser = NewSMSUser();
+                smsUser.AddSMS("082-123-4567", "", "Your order is ready");
+                Assert.True(smsUser.SendBatch(), smsUser.GatewayErrMsg);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void Requests_GoThroughTheConfiguredProxyWithoutAProxyUser()
+        {
+            TcpListener proxy = new TcpListener(IPAddress.Loopback, 0);
+            proxy.Start();
+            TestDatabase.Execute("UPDATE Parameters SET ParameterValue = 'http://gateway.invalid/RENVETRAGateway/RENVETRAGateway.asmx' WHERE ParameterID = 1;" +
+                                 "UPDATE Parameters SET ParameterValue = '127.0.0.1:" + ((IPEndPoint)proxy.LocalEndpoint).Port + "' WHERE ParameterID = 10;");
+            SMSUser smsUser = NewSMSUser();
+            Task echo = Task.Run(() => { try { smsUser.GetEcho(); } catch (WebException) { } });
+            try
+            {
+                Task<TcpClient> accepted = proxy.AcceptTcpClientAsync();
+                Assert.True(accepted.Wait(Timeout), "The request did not reach the proxy.");
+                using (TcpClient client = accepted.Result)
+                    Assert.StartsWith("POST http://gateway.invalid/", new StreamReader(client.GetStream()).ReadLine());
+            }
+            finally
+            {
+                proxy.Stop();
+                echo.Wait(Timeout);
+            }
         }
 
         [Fact]

@@ -6,6 +6,7 @@ using System.Net.NetworkInformation;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Data;
 using System.Data.Common;
+using System.Globalization;
 using System.IO;
 using Common;
 using System.Runtime.CompilerServices;
@@ -1219,9 +1220,9 @@ namespace SMSClient
                             case "REQUEST":
                                 reader.MoveToFirstAttribute();
                                 reader.MoveToAttribute("ACTIONWINDOWSTART");
-                                actionWindowStart = Convert.ToDateTime(reader.Value);
+                                actionWindowStart = Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture);
                                 reader.MoveToAttribute("ACTIONWINDOWEND");
-                                actionWindowEnd = Convert.ToDateTime(reader.Value);
+                                actionWindowEnd = Convert.ToDateTime(reader.Value, CultureInfo.InvariantCulture);
                                 break;
                             case "SMS":
                                 reader.MoveToFirstAttribute();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 using System.Xml;
 using System.Net;
@@ -10,7 +11,7 @@ namespace SMSConsumer
     {
         private DateTime _ActionStart = System.DateTime.MinValue;
         private DateTime _ActionEnd = System.DateTime.MaxValue;
-        private string _URL = "http://web01.gateway.example/Gateway/Gateway.asmx";
+        private string _URL = "https://web01.gateway.example/Gateway/Gateway.asmx";
         private string _ProxyAddress = "";
         private string _ProxyUserName = "";
         private string _ProxyPassword = "";
@@ -304,6 +305,8 @@ namespace SMSConsumer
                 wp.Credentials = new NetworkCredential(_ProxyUserName, _ProxyPassword);
                 gateway.Proxy = wp;
             }
+            else if (_ProxyAddress.Trim().Length > 0)
+                gateway.Proxy = wp;
             return gateway;
         }
         
@@ -342,8 +345,9 @@ namespace SMSConsumer
             xmlwriter.WriteAttributeString("PASSWORD", _PassWord);
             xmlwriter.WriteStartElement("REQUEST");
             xmlwriter.WriteAttributeString("TYPE", "SENDSMS");
-            xmlwriter.WriteAttributeString("ACTIONWINDOWSTART", _ActionStart.ToString("dd MMM yyyy HH:mm:ss"));
-            xmlwriter.WriteAttributeString("ACTIONWINDOWEND", _ActionEnd.ToString("dd MMM yyyy HH:mm:ss"));
+            // The window is written with English month names, whatever the culture of this machine.
+            xmlwriter.WriteAttributeString("ACTIONWINDOWSTART", _ActionStart.ToString("dd MMM yyyy HH:mm:ss", CultureInfo.InvariantCulture));
+            xmlwriter.WriteAttributeString("ACTIONWINDOWEND", _ActionEnd.ToString("dd MMM yyyy HH:mm:ss", CultureInfo.InvariantCulture));
             if(_UserName != null && _UserName.Trim().Length > 0)
                 xmlwriter.WriteAttributeString("USERNAME", _UserName);
             if (_Email != null && _Email.Trim().Length > 0)

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Data.SqlClient;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
@@ -199,12 +200,12 @@ namespace SMSClient.Data
                 // If the keyword is missing, or no quote follows it, pos is 0 and the window
                 // falls back to MinValue.
                 pos = pos < 0 ? 0 : queue.FormattedRequest.IndexOf("\"", pos) + 1;
-                queue.ActionWindowStart = pos > 0 ? DateTime.Parse(queue.FormattedRequest.Substring(pos, queue.FormattedRequest.IndexOf("\"", pos) - pos)) : DateTime.MinValue;
+                queue.ActionWindowStart = pos > 0 ? DateTime.Parse(queue.FormattedRequest.Substring(pos, queue.FormattedRequest.IndexOf("\"", pos) - pos), CultureInfo.InvariantCulture) : DateTime.MinValue;
                 pos = queue.FormattedRequest.IndexOf("ACTIONWINDOWEND");
                 pos = pos < 0 ? 0 : queue.FormattedRequest.IndexOf("\"", pos) + 1;
                 // A missing end keyword or quote falls back to DateTime.MaxValue, so the window has
                 // no upper limit.
-                queue.ActionWindowEnd = pos > 0 ? DateTime.Parse(queue.FormattedRequest.Substring(pos, queue.FormattedRequest.IndexOf("\"", pos) - pos)) : DateTime.MaxValue;           
+                queue.ActionWindowEnd = pos > 0 ? DateTime.Parse(queue.FormattedRequest.Substring(pos, queue.FormattedRequest.IndexOf("\"", pos) - pos), CultureInfo.InvariantCulture) : DateTime.MaxValue;           
                 // The search for MSG starts after the window-end value, so the keyword order in
                 // the request matters. An unmatched quote makes Substring throw, and the method
                 // then returns null.
