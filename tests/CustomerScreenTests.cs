@@ -118,10 +118,11 @@ namespace SMSClient.Tests
             Assert.Equal(new[] { "Print Preview: " }, Gui.Dialogs(() => Gui.Click(Gui.Field<BarItem>(enquiry, "barButtonItemPrint"))));
             foreach (string format in new[] { "Excel", "HTML" })
             {
-                string file = Path.GetFullPath("customers." + (format == "Excel" ? "xls" : "html"));
+                // The name is typed without its extension, which the dialog adds from its filter.
+                string file = Path.GetFullPath("customers." + (format == "Excel" ? "xlsx" : "html"));
                 File.Delete(file);
                 Gui.Open(Gui.Field<BarSubItem>(enquiry, "barSubItemExport"));
-                Gui.Dialogs(() => Gui.Click(Gui.Field<BarItem>(enquiry, "barButtonItemTo" + format)), save => Gui.ChooseFile(save, file), open => Gui.Press(open, "No"));
+                Gui.Dialogs(() => Gui.Click(Gui.Field<BarItem>(enquiry, "barButtonItemTo" + format)), save => Gui.ChooseFile(save, Path.ChangeExtension(file, null)), open => Gui.Press(open, "No"));
                 Assert.True(new FileInfo(file).Length > 0, file);
             }
             Assert.Contains("<td>Anne Andrews</td>", File.ReadAllText("customers.html"));

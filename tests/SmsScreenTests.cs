@@ -297,10 +297,11 @@ namespace SMSClient.Tests
                 Gui.Show(history);
                 foreach (string format in new[] { "Excel", "HTML", "PDF" })
                 {
-                    string file = Path.GetFullPath("history." + (format == "Excel" ? "xls" : format.ToLower()));
+                    // The name is typed without its extension, which the dialog adds from its filter.
+                    string file = Path.GetFullPath("history." + (format == "Excel" ? "xlsx" : format.ToLower()));
                     File.Delete(file);
                     Gui.Open(Gui.Field<BarSubItem>(history, "barSubItemExport"));
-                    Gui.Dialogs(() => Gui.Click(Gui.Field<BarItem>(history, "barButtonItemExport" + format)), save => Gui.ChooseFile(save, file), open => Gui.Press(open, "No"));
+                    Gui.Dialogs(() => Gui.Click(Gui.Field<BarItem>(history, "barButtonItemExport" + format)), save => Gui.ChooseFile(save, Path.ChangeExtension(file, null)), open => Gui.Press(open, "No"));
                     Assert.True(new FileInfo(file).Length > 0, file);
                 }
                 Assert.Contains("<td>Your order is ready</td>", File.ReadAllText("history.html"));

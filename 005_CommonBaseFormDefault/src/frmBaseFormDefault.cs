@@ -341,9 +341,8 @@ namespace Common.BaseFormDefault
                 Cursor.Current = Cursors.WaitCursor;
                 try
                 {
-                    // The dialog filter offers *.xls but the grid view writes XLSX content into
-                    // whatever name is chosen.
-                    string strFileName = ShowSaveFileDialog("Microsoft Excel Document", "Microsoft Excel|*.xls");
+                    // The grid view writes XLSX content, so the dialog offers *.xlsx.
+                    string strFileName = ShowSaveFileDialog("Microsoft Excel Document", "Microsoft Excel|*.xlsx");
 
                     if (strFileName != "")
                     {

@@ -1036,13 +1036,15 @@ namespace Common.BaseFormEnquiry
             // Text is drawn only when the source is not a DataView or has no rows; in every other
             // case an empty string is drawn.
             if (dv == null || dv.Count == 0) text = "No Records Found";
-            Font f = new Font("Verdana", 14, FontStyle.Regular);
-            StringFormat fmt = new StringFormat();
-            fmt.Alignment = StringAlignment.Center;
-            fmt.LineAlignment = StringAlignment.Center;
-            // Insets the text area by 5 pixels on the top and left edges.
-            Rectangle rect = new Rectangle(e.Bounds.Left + 5, e.Bounds.Top + 5, e.Bounds.Width - 5, e.Bounds.Height - 5);
-            e.Graphics.DrawString(text, f, Brushes.Gainsboro, rect, fmt);
+            using (Font f = new Font("Verdana", 14, FontStyle.Regular))
+            using (StringFormat fmt = new StringFormat())
+            {
+                fmt.Alignment = StringAlignment.Center;
+                fmt.LineAlignment = StringAlignment.Center;
+                // Insets the text area by 5 pixels on the top and left edges.
+                Rectangle rect = new Rectangle(e.Bounds.Left + 5, e.Bounds.Top + 5, e.Bounds.Width - 5, e.Bounds.Height - 5);
+                e.Graphics.DrawString(text, f, Brushes.Gainsboro, rect, fmt);
+            }
         }
 
         #endregion
@@ -1116,7 +1118,7 @@ namespace Common.BaseFormEnquiry
                 Cursor.Current = Cursors.WaitCursor;
                 try
                 {
-                    string fileName = ShowSaveFileDialog("Microsoft Excel Document", "Microsoft Excel|*.xls");
+                    string fileName = ShowSaveFileDialog("Microsoft Excel Document", "Microsoft Excel|*.xlsx");
                     if (fileName != "")
                     {
                         gridView.ExportToXlsx(fileName);
@@ -1222,26 +1224,28 @@ namespace Common.BaseFormEnquiry
 
         private string ShowSaveFileDialog(string title, string filter)
         {
-            SaveFileDialog dlg = new SaveFileDialog();
-            string sLeadofName = Application.ProductName;
-            // Keeps only the text after the last dot of the product name as the suggested file
-            // name, so "Acme.Sales" gives "Sales". With no dot, LastIndexOf returns -1, i becomes
-            // 0 and the name is unchanged.
-            int i = sLeadofName.LastIndexOf(".") + 1;
-            if (i > 0)
+            using (SaveFileDialog dlg = new SaveFileDialog())
             {
-                sLeadofName = sLeadofName.Substring(i, sLeadofName.Length - i);
+                string sLeadofName = Application.ProductName;
+                // Keeps only the text after the last dot of the product name as the suggested
+                // file name, so "Acme.Sales" gives "Sales". With no dot, LastIndexOf returns -1, i
+                // becomes 0 and the name is unchanged.
+                int i = sLeadofName.LastIndexOf(".") + 1;
+                if (i > 0)
+                {
+                    sLeadofName = sLeadofName.Substring(i, sLeadofName.Length - i);
+                }
+                dlg.Title = "Export To " + title;
+                dlg.FileName = sLeadofName;
+                dlg.Filter = filter;
+                if (dlg.ShowDialog() == DialogResult.OK)
+                {
+                    return dlg.FileName;
+                }
+                // An empty string means the dialog was cancelled; every export caller checks for
+                // "" and skips writing.
+                return "";
             }
-            dlg.Title = "Export To " + title;
-            dlg.FileName = sLeadofName;
-            dlg.Filter = filter;
-            if (dlg.ShowDialog() == DialogResult.OK)
-            {
-                return dlg.FileName;
-            }
-            // An empty string means the dialog was cancelled; every export caller checks for ""
-            // and skips writing.
-            return "";
         }
 
         private void OpenFile(string fileName)

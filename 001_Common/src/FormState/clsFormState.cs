@@ -133,8 +133,13 @@ namespace Common.FormState
                 StringBuilder stbFilter = new StringBuilder();
                 stbFilter.AppendFormat("FormName = '{0}'", EscapeFilterValue(oForm.Name));
 
-                // This assumes the table is already loaded, which FormStateSet or FormStateRead
-                // must have done first, or this throws on null.
+                // The table is loaded here when nothing has loaded it yet, or FormStateReset has
+                // cleared it.
+                if (dtFormState == null)
+                {
+                    FormStateRead();
+                }
+
                 DataRow[] aDataRow = dtFormState.Select(stbFilter.ToString());
 
                 DataRow oDataRow = null;
