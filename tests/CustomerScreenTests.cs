@@ -44,6 +44,7 @@ namespace SMSClient.Tests
             Assert.Equal("Retail", view.GetRowCellValue(0, "CustomerGroupDescription"));
             Assert.Equal("NORTH", view.GetRowCellValue(0, "CustomerAreaCode"));
             int groups = 0;
+            Exception leaving = null;
 
             Gui.Dialogs(() => Gui.Click(Gui.Field<BarItem>(enquiry, "barButtonItemAdd")), customer =>
             {
@@ -61,9 +62,16 @@ namespace SMSClient.Tests
             Gui.Dialogs(() => Gui.Click(Gui.Field<BarItem>(enquiry, "barButtonItemEdit")), customer =>
             {
                 Assert.Equal("Bob Brown", Gui.Field<TextEdit>(customer, "tedtCustomerName").Text);
+                // A cleared percentage field is validated as it is left, then filled in again.
+                CalcEdit rate = Gui.Field<CalcEdit>(customer, "cedtInterestRate");
+                rate.Focus();
+                rate.Text = "";
+                leaving = Record.Exception(() => customer.ValidateChildren());
+                rate.Text = "0";
                 Gui.Field<TextEdit>(customer, "tedtCustomerName").Text = "Bob Black";
                 Gui.Click(Gui.Field<SimpleButton>(customer, "btnOK"));
             });
+            Assert.Null(leaving);
             Assert.Equal("Bob Black", view.GetRowCellValue(1, "Name"));
             Assert.Equal(1, view.FocusedRowHandle);
 

@@ -268,6 +268,10 @@ namespace SMSClient.Tests
 
                 Assert.Equal(new[] { 2, 3, 4 }, counts);
                 Assert.Equal(5, view.RowCount);
+                // A message sent from another screen shows without a refresh.
+                LogJob(DateTime.Now, 0);
+                EventBroker.OnMessageSent();
+                Assert.Equal(6, view.RowCount);
             }
         }
 

@@ -499,7 +499,7 @@ namespace Common
         /// </summary>
         [StringLengthValidator(0, MessageTemplate = "The email address is not in a valid format")]
         [ValidatorComposition(CompositionType.Or, MessageTemplate = "The email address is not in a valid format")]
-        [RegexValidator(@"\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*", MessageTemplate = "The email address is not in a valid format")]
+        [RegexValidator(@"^\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$", MessageTemplate = "The email address is not in a valid format")]
         public virtual string Email
         {
             get { return _email; }
@@ -539,7 +539,7 @@ namespace Common
         /// </summary>
         [StringLengthValidator(0, MessageTemplate = "The email address is not in a valid format")]
         [ValidatorComposition(CompositionType.Or, MessageTemplate = "The email address is not in a valid format")]
-        [RegexValidator(@"\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*", MessageTemplate = "The email address is not in a valid format")]
+        [RegexValidator(@"^\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$", MessageTemplate = "The email address is not in a valid format")]
         public virtual string AccountsEmail
         {
             get { return _accountsEmail; }
@@ -558,7 +558,7 @@ namespace Common
         /// </summary>
         [StringLengthValidator(0, MessageTemplate = "The email address is not in a valid format")]
         [ValidatorComposition(CompositionType.Or, MessageTemplate = "The email address is not in a valid format")]
-        [RegexValidator(@"\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*", MessageTemplate = "The email address is not in a valid format")]
+        [RegexValidator(@"^\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$", MessageTemplate = "The email address is not in a valid format")]
         public virtual string PurchasesEmail
         {
             get { return _purchasesEmail; }

@@ -115,6 +115,7 @@ namespace Common.Customers.GUI
             // MODAL, SO THIS RETURNS ONLY WHEN THE USER CLOSES THE FORM. NO RESULT IS REPORTED, SO
             // CALLERS MUST RELOAD THEIR OWN DATA AFTERWARDS.
             _Form.ShowDialog();
+            _Form.Dispose();
         }
         // EDIT EXISTING CUSTOMER
         public void EditCustomer(Common.Customer customer)
@@ -124,6 +125,7 @@ namespace Common.Customers.GUI
             // THE CUSTOMER MUST BE SET BEFORE SHOWDIALOG, WHICH BLOCKS UNTIL THE FORM CLOSES.
             _Form.Customer = customer;
             _Form.ShowDialog();
+            _Form.Dispose();
         }
         // DISPLAY THE CUSTOMERS ENQUIRY FORM
         public void CustomerEnquiry()
@@ -213,6 +215,7 @@ namespace Common.Customers.GUI
             // DISPLAY THE NEW CUSTOMER AREA FORM
             frmAreas _Form = new frmAreas();
             _Form.ShowDialog();
+            _Form.Dispose();
         }
         // EDIT EXISTING CUSTOMER AREA
         public void EditArea(CustomerArea customerArea)
@@ -221,6 +224,7 @@ namespace Common.Customers.GUI
             frmAreas _Form = new frmAreas();
             _Form.CustomerArea = customerArea;
             _Form.ShowDialog();
+            _Form.Dispose();
         }
 
         // ******************
@@ -268,6 +272,7 @@ namespace Common.Customers.GUI
             // DISPLAY THE NEW CUSTOMER GROUP FORM
             frmGroups _Form = new frmGroups();
             _Form.ShowDialog();
+            _Form.Dispose();
         }
         // EDIT EXISTING CUSTOMER GROUP
         public void EditGroup(CustomerGroup customerGroup)
@@ -276,6 +281,7 @@ namespace Common.Customers.GUI
             frmGroups _Form = new frmGroups();
             _Form.CustomerGroup = customerGroup;
             _Form.ShowDialog();
+            _Form.Dispose();
         }
 
         // ADD NEW OWNER
@@ -286,6 +292,7 @@ namespace Common.Customers.GUI
             // THE NEW OWNER IS TIED TO THIS CUSTOMER, SO THE ID MUST BE SET BEFORE THE MODAL SHOW.
             _Form.CustomerID = customerID;
             _Form.ShowDialog();
+            _Form.Dispose();
         }
         // EDIT EXISTING CUSTOMER OWNER
         public void EditOwner(int customerID, string ownerName)
@@ -296,6 +303,7 @@ namespace Common.Customers.GUI
             // THE OWNER IS IDENTIFIED BY THE CUSTOMER ID AND THE OWNER NAME TOGETHER.
             _Form.OwnerName = ownerName;
             _Form.ShowDialog();
+            _Form.Dispose();
         }
 
         // ADD NEW TRADE REFERENCE
@@ -305,6 +313,7 @@ namespace Common.Customers.GUI
             frmTradeRef _Form = new frmTradeRef();
             _Form.CustomerID = customerID;
             _Form.ShowDialog();
+            _Form.Dispose();
         }
         // EDIT EXISTING TRADE REFERENCE
         public void EditTradeReference(CustomerTradeRef customerTradeRef)
@@ -315,6 +324,7 @@ namespace Common.Customers.GUI
             // ADDTRADEREFERENCE.
             _Form.CustomerTradeRef = customerTradeRef;
             _Form.ShowDialog();
+            _Form.Dispose();
         }
         #endregion
     }

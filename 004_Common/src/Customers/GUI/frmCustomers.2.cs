@@ -451,12 +451,14 @@ namespace Common.Customers.GUI
 		}
 
 		/// <summary>
-		/// Values above 99.99 are clamped on validation, so "150" becomes "99.99".
+		/// Values above 99.99 are clamped on validation, so "150" becomes "99.99". A cleared field
+		/// is left as it is.
 		/// </summary>
 		private void ValidatePercentage(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			DevExpress.XtraEditors.CalcEdit edtBox = sender as DevExpress.XtraEditors.CalcEdit;
-			if (double.Parse(edtBox.Text) > 99.99)
+			double percentage;
+			if (double.TryParse(edtBox.Text, out percentage) && percentage > 99.99)
 				edtBox.Text = "99.99";
 		}
 		#endregion

@@ -28,20 +28,24 @@ namespace SMSClient.Classes
             string s = "";
             System.Data.DataView dv = view.DataSource as System.Data.DataView;
             if (dv == null || dv.Count == 0) s = text;
-            // A new Font is created on each paint event.
-            Font f = new Font("Verdana", 14, FontStyle.Regular);
-            StringFormat format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
-            // The rectangle is moved 5 pixels right and down and shrunk by 5, so the text is
-            // slightly off centre toward the lower right.
-            Rectangle bounds = new Rectangle(e.Bounds.Left + 5, e.Bounds.Top + 5, e.Bounds.Width - 5, e.Bounds.Height - 5);
-            e.Graphics.DrawString(s, f, Brushes.Gainsboro, bounds, format);
+            // A new Font is created on each paint event and disposed after drawing.
+            using (Font f = new Font("Verdana", 14, FontStyle.Regular))
+            using (StringFormat format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+            {
+                // The rectangle is moved 5 pixels right and down and shrunk by 5, so the text is
+                // slightly off centre toward the lower right.
+                Rectangle bounds = new Rectangle(e.Bounds.Left + 5, e.Bounds.Top + 5, e.Bounds.Width - 5, e.Bounds.Height - 5);
+                e.Graphics.DrawString(s, f, Brushes.Gainsboro, bounds, format);
+            }
         }
 
         internal static System.Net.NetworkInformation.IPStatus PingHost(string hostName)
         {
-            System.Net.NetworkInformation.Ping ping = new System.Net.NetworkInformation.Ping();
-            // Ping.Send throws on an unknown host, and this method does not catch it.
-            return ping.Send(hostName).Status;
+            using (System.Net.NetworkInformation.Ping ping = new System.Net.NetworkInformation.Ping())
+            {
+                // Ping.Send throws on an unknown host, and this method does not catch it.
+                return ping.Send(hostName).Status;
+            }
         }
 
         internal static string BuildValidationError(ValidationResults results)
