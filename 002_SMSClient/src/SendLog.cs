@@ -31,8 +31,8 @@ namespace SMSClient
 
                     SMSClient.ReadConfiguration();
 
-                    // With no configured address, the sender is named after the OS version, at the
-                    // user name on this machine.
+                    // With no configured address, the sender is this user at this machine, named
+                    // after the OS version.
                     MailMessage message =
                         new MailMessage(
                             string.IsNullOrEmpty(SMSClient.EmailAddress) ? string.Format("\"{0}\" <{1}@{2}>", Environment.OSVersion, Environment.UserName, Environment.MachineName) : SMSClient.EmailAddress,
