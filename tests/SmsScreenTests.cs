@@ -46,8 +46,10 @@ namespace SMSClient.Tests
             using (frmSingleSMS form = new frmSingleSMS())
             {
                 Gui.Show(form);
-                AddRecipients(form, "082-123-4567", "083-765-4321");
                 SimpleButton send = Gui.Field<SimpleButton>(form, "btnOK");
+                // An empty form has nothing to send.
+                Assert.False(send.Enabled);
+                AddRecipients(form, "082-123-4567", "083-765-4321");
                 Assert.False(send.Enabled);
                 Gui.Field<MemoEdit>(form, "medtMessage").Text = "Your order is ready";
                 Gui.Field<MemoEdit>(form, "medtFooter").Text = "Thanks, the shop";

@@ -66,6 +66,7 @@ namespace SMSClient
             dateEditStart.DateTime = DateTime.Now;
             dateEditExpire.DateTime = DateTime.Today.AddDays(_SMSClient.DefaultMessageExpireDays);
             lblAvailableChars.Text = $@"{MAXSMSLENGTH} characters available";
+            EnableOKButton();
         }
 
         private void medtMessage_EditValueChanged(object sender, EventArgs e)
