@@ -979,7 +979,7 @@ namespace Common.BaseFormEnquiry
         {
             try
             {
-                // Insert and Delete are matched by key name; Enter is tested by key value in the
+                // Insert and Delete are matched by key name; Enter is tested by key code in the
                 // default branch.
                 switch (e.KeyCode.ToString())
                 {
@@ -992,8 +992,7 @@ namespace Common.BaseFormEnquiry
                         e.Handled = true;
                         break;
                     default:
-                        // Key value 13 is Enter.
-                        if (e.KeyValue == 13)
+                        if (e.KeyCode == Keys.Enter)
                         {
                             GridAction("Edit");
                             e.Handled = true;
