@@ -51,7 +51,7 @@ namespace SMSClient.Tests
             Assert.Equal("Anne", reader.EmailUserName);
             Assert.Equal("Thank you", reader.DefaultSMSFooter);
             Assert.Equal("SN-42", reader.SerialNo);
-            Assert.Equal(7, reader.DatabaseVersionVersion);
+            Assert.Equal(7, reader.DatabaseVersion);
             Assert.Equal("127.0.0.1:3128", reader.ProxyServer);
             Assert.Equal("proxyuser", reader.ProxyUsername);
             Assert.Equal("proxypass", reader.ProxyPassword);
@@ -89,12 +89,12 @@ namespace SMSClient.Tests
 
             clsSMSClient client = new clsSMSClient();
             Assert.True(client.ReadConfiguration());
-            Assert.Equal(1, client.DatabaseVersionVersion);
+            Assert.Equal(1, client.DatabaseVersion);
             Assert.True(client.UpgradeDB());
 
             clsSMSClient upgraded = new clsSMSClient();
             Assert.True(upgraded.ReadConfiguration());
-            Assert.Equal(7, upgraded.DatabaseVersionVersion);
+            Assert.Equal(7, upgraded.DatabaseVersion);
             Assert.Equal(90, upgraded.MaxHistoryAge);
             Assert.Equal(clsSMSClient.DeliveryMethods.SendOrQueue, upgraded.DeliveryMethod);
             Assert.True(File.Exists("SMS_1.BAK"));

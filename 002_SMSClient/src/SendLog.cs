@@ -27,15 +27,15 @@ namespace SMSClient
             {
                 if (File.Exists(logFilePath))
                 {
-                    clsSMSClient SMSClient = new clsSMSClient();
+                    clsSMSClient smsClient = new clsSMSClient();
 
-                    SMSClient.ReadConfiguration();
+                    smsClient.ReadConfiguration();
 
                     // With no configured address, the sender is this user at this machine, named
                     // after the OS version.
                     MailMessage message =
                         new MailMessage(
-                            string.IsNullOrEmpty(SMSClient.EmailAddress) ? string.Format("\"{0}\" <{1}@{2}>", Environment.OSVersion, Environment.UserName, Environment.MachineName) : SMSClient.EmailAddress,
+                            string.IsNullOrEmpty(smsClient.EmailAddress) ? string.Format("\"{0}\" <{1}@{2}>", Environment.OSVersion, Environment.UserName, Environment.MachineName) : smsClient.EmailAddress,
                             "support@errorlogs.example",
                             "SMSClient Error Log " + logMessage,
                             "See the attached error log.");
@@ -44,14 +44,14 @@ namespace SMSClient
                     // original file.
                     File.Copy(logFilePath, "ErrorLog.log", true);
 
-                    Attachment data = new Attachment("ErrorLog.log", MediaTypeNames.Application.Octet);
+                    Attachment attachment = new Attachment("ErrorLog.log", MediaTypeNames.Application.Octet);
 
-                    ContentDisposition disposition = data.ContentDisposition;
+                    ContentDisposition disposition = attachment.ContentDisposition;
                     disposition.CreationDate = File.GetCreationTime(logFilePath);
                     disposition.ModificationDate = File.GetLastWriteTime(logFilePath);
                     disposition.ReadDate = File.GetLastAccessTime(logFilePath);
 
-                    message.Attachments.Add(data);
+                    message.Attachments.Add(attachment);
 
                     SmtpClient client = new SmtpClient("smtp.errorlogs.example");
 
@@ -69,7 +69,7 @@ namespace SMSClient
                     {
                         // Disposing the attachment releases its stream before the copy is deleted,
                         // whether or not the send succeeded.
-                        data.Dispose();
+                        attachment.Dispose();
                         message.Dispose();
                         client.Dispose();
 

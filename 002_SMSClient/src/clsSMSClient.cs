@@ -150,7 +150,7 @@ namespace SMSClient
             set { _DefaultSMSFooter = value; }
         }
 
-        public int DatabaseVersionVersion
+        public int DatabaseVersion
         {
             get { return _DatabaseVersion; }
             set { _DatabaseVersion = value; }
@@ -331,10 +331,10 @@ namespace SMSClient
                         dr = ds.Tables[0].Rows[12];
                         // Only the exact text "1" counts as true. Any other stored text, such as
                         // "true", reads as false, which matches what WriteConfiguration stores.
-                        this._SaveNonCustomerSMSHistory = dr["ParameterValue"] == DBNull.Value ? true : (dr["ParameterValue"].ToString().Trim() == "1" ? true : false);
+                        this._SaveNonCustomerSMSHistory = dr["ParameterValue"] == DBNull.Value ? true : dr["ParameterValue"].ToString().Trim() == "1";
 
                         dr = ds.Tables[0].Rows[13];
-                        this._SaveCustomerSMSHistory = dr["ParameterValue"] == DBNull.Value ? true : (dr["ParameterValue"].ToString().Trim() == "1" ? true : false);
+                        this._SaveCustomerSMSHistory = dr["ParameterValue"] == DBNull.Value ? true : dr["ParameterValue"].ToString().Trim() == "1";
 
                         dr = ds.Tables[0].Rows[14];
                         this._MaxHistoryAge = dr["ParameterValue"] == DBNull.Value ? 90 : Convert.ToInt32(dr["ParameterValue"]);
@@ -580,7 +580,7 @@ namespace SMSClient
                 string sql = "";
 
                 // Update database to V2 schema
-                if (this.DatabaseVersionVersion < 2)
+                if (this.DatabaseVersion < 2)
                 {
                     // The backup file is named after the version before the step, so each step
                     // leaves its own copy. For example, going from 3 to 4 writes SMS_3.BAK, and an
@@ -615,7 +615,7 @@ namespace SMSClient
 
                 // From v3 onward a failed backup skips the step silently and leaves the version
                 // unchanged. Only the v2 and v7 steps throw when the backup fails.
-                if (this.DatabaseVersionVersion == 2)
+                if (this.DatabaseVersion == 2)
                 {
                     if (this.PreUpgradeBackup(db))
                     {
@@ -639,7 +639,7 @@ namespace SMSClient
                     }
                 }
 
-                if (this.DatabaseVersionVersion == 3)
+                if (this.DatabaseVersion == 3)
                 {
                     if (this.PreUpgradeBackup(db))
                     {
@@ -702,7 +702,7 @@ namespace SMSClient
                     }
                 }
 
-                if (this.DatabaseVersionVersion == 4)
+                if (this.DatabaseVersion == 4)
                 {
                     if (this.PreUpgradeBackup(db))
                     {
@@ -726,7 +726,7 @@ namespace SMSClient
                     }
                 }
 
-                if (this.DatabaseVersionVersion == 5)
+                if (this.DatabaseVersion == 5)
                 {
                     if (this.PreUpgradeBackup(db))
                     {
@@ -776,7 +776,7 @@ namespace SMSClient
                     }
                 }
 
-                if (this.DatabaseVersionVersion == 6)
+                if (this.DatabaseVersion == 6)
                 {
                     if (this.PreUpgradeBackup(db))
                     {
@@ -1055,60 +1055,57 @@ namespace SMSClient
         /// </summary>
         public string MergeMessage(Customer customer, string message)
         {
-            string back1;
             try
             {
-                string back = "";
-                System.Reflection.PropertyInfo[] pi = customer.GetType().GetProperties();
-                back = message.Trim();
+                System.Reflection.PropertyInfo[] properties = customer.GetType().GetProperties();
+                string merged = message.Trim();
 
-                foreach (System.Reflection.PropertyInfo t in pi)
+                foreach (System.Reflection.PropertyInfo property in properties)
                 {
-                    switch (t.Name)
+                    switch (property.Name)
                     {
                         case "AccNo":
-                            back = back.Replace("<" + t.Name + ">", customer.AccNo);
+                            merged = merged.Replace("<" + property.Name + ">", customer.AccNo);
                             break;
                         case "Name":
-                            back = back.Replace("<" + t.Name + ">", customer.Name);
+                            merged = merged.Replace("<" + property.Name + ">", customer.Name);
                             break;
                         case "Salutation":
-                            back = back.Replace("<" + t.Name + ">", customer.Salutation);
+                            merged = merged.Replace("<" + property.Name + ">", customer.Salutation);
                             break;
                         case "AccountsName":
-                            back = back.Replace("<" + t.Name + ">", customer.AccountsName);
+                            merged = merged.Replace("<" + property.Name + ">", customer.AccountsName);
                             break;
                         case "TradingName":
-                            back = back.Replace("<" + t.Name + ">", customer.TradingName);
+                            merged = merged.Replace("<" + property.Name + ">", customer.TradingName);
                             break;
                         case "PurchasesName":
-                            back = back.Replace("<" + t.Name + ">", customer.PurchasesName);
+                            merged = merged.Replace("<" + property.Name + ">", customer.PurchasesName);
                             break;
                         default:
                             break;
                     }
                 }
-                back1 = back;
+                return merged;
             }
             catch (Exception)
             {
 
                 // On any error the original message is returned untrimmed, with no placeholders
                 // replaced.
-                back1 = message;
+                return message;
             }
-            return back1;
         }
 
         internal void TestNetworkConnection()
         {
             // These checks run on a background thread so the UI is not blocked. The result comes
             // back only through EventBroker.
-            Thread testTread = new Thread(this.TestNetworkConnectionTread);
-            testTread.Start();
+            Thread testThread = new Thread(this.TestNetworkConnectionThread);
+            testThread.Start();
         }
 
-        private void TestNetworkConnectionTread()
+        private void TestNetworkConnectionThread()
         {
             try
             {
@@ -1201,7 +1198,7 @@ namespace SMSClient
             try
             {
                 DateTime actionWindowStart = DateTime.Now;
-                DateTime actionWindowEnd = DateTime.Now; ;
+                DateTime actionWindowEnd = DateTime.Now;
                 string cellNumber = "";
                 string message = "";
                 string accNo = "";

@@ -23,7 +23,7 @@ namespace SMSClient {
             for (int i = 0; i < ConfigurationManager.ConnectionStrings.Count; i++) {
                 String[] settings = ConfigurationManager.ConnectionStrings[i].ConnectionString.Split(';');
                 foreach (String setting in settings) {
-                    String[] parts = setting.ToString().Split('=');
+                    String[] parts = setting.Split('=');
                     // A connection string naming the "logging" database stops the scan of that
                     // string, so its values never overwrite the fields.
                     if ((parts[0].ToLower() == "database") && (parts[1].ToLower() == "logging"))
@@ -105,7 +105,7 @@ namespace SMSClient {
                     String[] settings = config.ConnectionStrings.ConnectionStrings[i].ConnectionString.Split(';');
 
                     for (int j = 0; j < settings.Length; j++) {
-                        String[] parts = settings[j].ToString().Split('=');
+                        String[] parts = settings[j].Split('=');
                         if ((parts[0].ToLower() == "database") && (parts[1].ToLower() == "logging")) {
                             connectionString = "";
                             break;

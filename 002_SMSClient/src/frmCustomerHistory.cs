@@ -57,10 +57,9 @@ namespace SMSClient
             set
             {
                 _CustomerID = value;
-                // Setting the id immediately loads the customer; the cast throws if SelectByID
-                // returns another type, and a null result surfaces later in RefreshGrid and print
-                // view.
-                _Customer = (Customer)Common.Data.CustomerData.SelectByID(_CustomerID);
+                // Setting the id immediately loads the customer; a null result surfaces later in
+                // RefreshGrid and print view.
+                _Customer = Common.Data.CustomerData.SelectByID(_CustomerID);
             }
         }
 
@@ -85,11 +84,11 @@ namespace SMSClient
 
        
                 // History is looked up by account number, not by CustomerID.
-                DataSet _Data = _SMSClient.GetSMSJobRegisterByCustomer(_Customer.AccNo);
-                gridControlJobHistory.DataSource = _Data;
+                DataSet jobHistory = _SMSClient.GetSMSJobRegisterByCustomer(_Customer.AccNo);
+                gridControlJobHistory.DataSource = jobHistory;
                 // Binds to the first table by name; the data set must hold at least one table or
                 // this indexer throws.
-                gridControlJobHistory.DataMember = _Data.Tables[0].TableName;
+                gridControlJobHistory.DataMember = jobHistory.Tables[0].TableName;
 
             }
             finally

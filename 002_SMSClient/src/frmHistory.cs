@@ -190,8 +190,6 @@ namespace SMSClient
             {
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
-                System.Data.DataSet ds = (System.Data.DataSet)gridControlJobHistory.DataSource;
-
                 // get current row
                 System.Data.DataRow dr = gridViewJobHistory.GetFocusedDataRow();
 

@@ -90,8 +90,7 @@ namespace SMSClient
             // The preview splits message and footer joined by one space and trimmed, so an empty
             // footer adds no trailing space; BuildSMSBatch must split the same text or the preview
             // will not match what is sent.
-            var smsMessageDataSource = Classes.SMSMessage.SplitMessage($@"{medtMessage.Text} {medtFooter.Text}".Trim(), MAXSMSLENGTH);
-            treeListPreview.DataSource = smsMessageDataSource;
+            treeListPreview.DataSource = Classes.SMSMessage.SplitMessage($@"{medtMessage.Text} {medtFooter.Text}".Trim(), MAXSMSLENGTH);
             treeListPreview.RefreshDataSource();
         }
 

@@ -25,10 +25,10 @@ namespace SMSClient.SMSClientGUI
             // Integer percent, for example 37 of 200 gives 3700 / 200 = 18. The bar only moves
             // forward, and DoEvents runs only when the whole percent rises, so there are at most
             // about 100 repaints per import.
-            int num = current * 100 / total;
-            if (Convert.ToInt32(this.progressBarControl1.EditValue) < num)
+            int percent = current * 100 / total;
+            if (Convert.ToInt32(this.progressBarControl1.EditValue) < percent)
             {
-                this.progressBarControl1.EditValue = num;
+                this.progressBarControl1.EditValue = percent;
                 Application.DoEvents();
             }
         }
