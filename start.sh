@@ -7,8 +7,8 @@
 # when the program closes.
 set -euo pipefail
 cd "$(dirname "$0")"
-[ -f 002_SMSClient/bin/Debug/net48/SMSClient.exe ] || dotnet build SMSClient.slnx
-app=002_SMSClient/bin/Debug/net48
+[ -f SMSClient/bin/Debug/net48/SMSClient.exe ] || dotnet build SMSClient.slnx
+app=SMSClient/bin/Debug/net48
 gateway=$PWD/stubs/SmsGateway/bin/Debug/net48/SmsGateway.exe
 # Read-only, so that a missing database is not made here: the program asks for its connection.
 db() { sqlite3 -readonly "$app/SMS.db" "$1" 2>/dev/null || true; }
