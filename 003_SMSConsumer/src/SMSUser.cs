@@ -174,10 +174,10 @@ namespace SMSConsumer
                 default:
                     break;
             } 
-            XmlNode response1 = xmlresp.DocumentElement.Attributes.GetNamedItem(attributeName);
-            if (response1 != null)
+            XmlNode attribute = xmlresp.DocumentElement.Attributes.GetNamedItem(attributeName);
+            if (attribute != null)
             {
-                return Convert.ToInt64(response1.Value);
+                return Convert.ToInt64(attribute.Value);
             }
             return -1;
         }
@@ -192,19 +192,19 @@ namespace SMSConsumer
             xmlresp.XmlResolver = null;
             xmlresp.LoadXml(response);
             //type the attribute that defines success
-            XmlNode response1 = xmlresp.DocumentElement.Attributes.GetNamedItem("TYPE");
+            XmlNode attribute = xmlresp.DocumentElement.Attributes.GetNamedItem("TYPE");
 
-            if (response1 != null)
+            if (attribute != null)
             {
                 //Determine the result and if ligitimate response then do something - optional
-                switch (response1.Value)
+                switch (attribute.Value)
                 {
                     case "ERROR":
                         //error response
-                        response1 = xmlresp.DocumentElement.Attributes.GetNamedItem("DESCRIPTION");
-                        if (response1 != null)
+                        attribute = xmlresp.DocumentElement.Attributes.GetNamedItem("DESCRIPTION");
+                        if (attribute != null)
                         {
-                            GatewayErrMsg = response1.Value;
+                            GatewayErrMsg = attribute.Value;
                         } 
                         else
                         {
@@ -219,7 +219,7 @@ namespace SMSConsumer
                     default:
                         //something responded but it wasn't in the
                         //expected format
-                        GatewayErrMsg = String.Format("Unknown return type value. Value: {0}", response1.Value);
+                        GatewayErrMsg = String.Format("Unknown return type value. Value: {0}", attribute.Value);
                         return false;
                 }
             }
@@ -257,8 +257,7 @@ namespace SMSConsumer
                     }
                 }
             }
-            SMS _sms = new SMS(cellNumber, trackingReference, smsMessage, customerCode, customerName, false);
-            _SMSs.Add(_sms);
+            _SMSs.Add(new SMS(cellNumber, trackingReference, smsMessage, customerCode, customerName, false));
             _SMSCount = _SMSs.Count;
         }
     
