@@ -433,7 +433,7 @@ namespace Common
         /// Inclusive range from 0 to 99.99. For example, 12.5 passes and 100 fails, as does any
         /// negative value.
         /// </summary>
-        [RangeValidator((Double)0.0, RangeBoundaryType.Inclusive, (Double)99.99, RangeBoundaryType.Inclusive, MessageTemplate = "Percentage should be 0% to 99.99% maximum")]
+        [RangeValidator(0.0, RangeBoundaryType.Inclusive, 99.99, RangeBoundaryType.Inclusive, MessageTemplate = "Percentage should be 0% to 99.99% maximum")]
         public virtual Double SettlementDisc
         {
             get { return _settlementDisc; }
@@ -443,7 +443,7 @@ namespace Common
         /// <summary>
         /// Same 0 to 99.99 inclusive range as SettlementDisc.
         /// </summary>
-        [RangeValidator((Double)0.0, RangeBoundaryType.Inclusive, (Double)99.99, RangeBoundaryType.Inclusive, MessageTemplate = "Percentage should be 0% to 99.99% maximum")]
+        [RangeValidator(0.0, RangeBoundaryType.Inclusive, 99.99, RangeBoundaryType.Inclusive, MessageTemplate = "Percentage should be 0% to 99.99% maximum")]
         public virtual Double AutomaticDisc
         {
             get { return _automaticDisc; }

@@ -17,7 +17,7 @@ namespace Common
 		private string _groupCode;
 		private string _description;
 		private int _discMtrxRow;
-		private DateTime _tGroupsTimeStamp;	
+		private DateTime _groupsTimeStamp;	
 		#endregion
 		
         #region Default Constructor
@@ -33,23 +33,23 @@ namespace Common
 		/// <summary>
 		/// GroupID stays 0 with this constructor, the same as a new unsaved group.
 		/// </summary>
-		public CustomerGroup(string groupCode, string description, int discMtrxRow, DateTime tGroupsTimeStamp)
+		public CustomerGroup(string groupCode, string description, int discMtrxRow, DateTime groupsTimeStamp)
 		{
 			_groupCode = groupCode;
 			_description = description;
 			_discMtrxRow = discMtrxRow;
-			_tGroupsTimeStamp = tGroupsTimeStamp;
+			_groupsTimeStamp = groupsTimeStamp;
 		}
 		#endregion
 		#region Constructor (all fields)
 		
-		public CustomerGroup(int groupID, string groupCode, string description, int discMtrxRow, DateTime tGroupsTimeStamp)
+		public CustomerGroup(int groupID, string groupCode, string description, int discMtrxRow, DateTime groupsTimeStamp)
 		{
 			_groupID = groupID;
 			_groupCode = groupCode;
 			_description = description;
 			_discMtrxRow = discMtrxRow;
-			_tGroupsTimeStamp = tGroupsTimeStamp;
+			_groupsTimeStamp = groupsTimeStamp;
 		}
 
 		#endregion
@@ -94,14 +94,10 @@ namespace Common
 			set{ _discMtrxRow = value;}	
 		}
 
-		/// <summary>
-		/// The property name drops the leading "t" of its backing field, so binding must use
-		/// GroupsTimeStamp.
-		/// </summary>
 		public virtual DateTime GroupsTimeStamp
 		{
-			get{ return _tGroupsTimeStamp;}
-			set{ _tGroupsTimeStamp = value;}	
+			get{ return _groupsTimeStamp;}
+			set{ _groupsTimeStamp = value;}	
 		}
 		#endregion
 	}

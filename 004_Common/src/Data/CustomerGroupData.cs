@@ -68,7 +68,7 @@ namespace Common.Data
             db.AddInParameter(dbCommand, "@GroupsTimeStamp", DbType.DateTime, DateTime.Now);
             // The INSERT returns no rows, so the scalar result is always discarded and the new
             // GroupID is not copied back to the object.
-            object obj = db.ExecuteScalar(dbCommand);
+            db.ExecuteScalar(dbCommand);
         }
         /// <summary>
         /// This function is used to save a Group changes.

@@ -86,18 +86,18 @@ namespace Common.Customers.GUI
         private void Form_Disposed(object sender, EventArgs e)
         {
             // FORCES THE FORM TO CLOSE SO ALL THINGS ARE CLEANED UP PROPERLY
-            var XtraForm = ((XtraForm)sender);
-            XtraForm.Close();
-            XtraForm.Dispose();
+            var form = (XtraForm)sender;
+            form.Close();
+            form.Dispose();
 
             // CLEARING THE FIELD MAKES THE NEXT ENQUIRY CALL BUILD A NEW FORM INSTEAD OF BRINGING
             // A DISPOSED ONE TO THE FRONT. FORMS ARE MATCHED BY NAME. EACH FIELD IS NULL-CHECKED
             // BECAUSE THE OTHER FORMS MAY NOT BE OPEN.
-            if (_CustomerEnquiry != null && XtraForm.Name == _CustomerEnquiry.Name)
+            if (_CustomerEnquiry != null && form.Name == _CustomerEnquiry.Name)
                 _CustomerEnquiry = null;
-            if (_CustomerAreaEnquiry != null && XtraForm.Name == _CustomerAreaEnquiry.Name)
+            if (_CustomerAreaEnquiry != null && form.Name == _CustomerAreaEnquiry.Name)
                 _CustomerAreaEnquiry = null;
-            if (_CustomerGroupEnquiry != null && XtraForm.Name == _CustomerGroupEnquiry.Name)
+            if (_CustomerGroupEnquiry != null && form.Name == _CustomerGroupEnquiry.Name)
                 _CustomerGroupEnquiry = null;
         }
 

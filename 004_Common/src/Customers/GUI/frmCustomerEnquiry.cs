@@ -72,24 +72,24 @@ namespace Common.Customers.GUI
             {
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
-                Customer _Customer = null;
+                Customer focusedCustomer = null;
 
                 // Remember the focused customer before rebinding, because setting DataSource
                 // replaces the rows and moves focus.
                 if (gridTab1View.FocusedRowHandle > -1)
                 {
-                    _Customer = (Customer)gridTab1View.GetFocusedRow();
+                    focusedCustomer = (Customer)gridTab1View.GetFocusedRow();
                 }
 
                 gridTab1.DataSource = CustomerData.SelectAll();
 
-                if (_Customer != null)
+                if (focusedCustomer != null)
                 {
                     // Focus is restored by matching CustomerID, not by row index, so the same
                     // customer stays selected after rows are added, removed or re-sorted.
                     for (int i = 0; i < gridTab1View.RowCount; i++)
                     {
-                        if ((int)Convert.ToInt32(gridTab1View.GetRowCellValue(i, "CustomerID")) == _Customer.CustomerID)
+                        if (Convert.ToInt32(gridTab1View.GetRowCellValue(i, "CustomerID")) == focusedCustomer.CustomerID)
                         {
                             gridTab1View.FocusedRowHandle = i;
                             // Stop at the first match. If the customer no longer exists, such as

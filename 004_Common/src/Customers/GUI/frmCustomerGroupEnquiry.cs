@@ -103,8 +103,8 @@ namespace Common.Customers.GUI
                         // The delete runs only when the user answers Yes.
                         if (DevExpress.XtraEditors.XtraMessageBox.Show(this.LookAndFeel.ActiveLookAndFeel, "Do you want to delete the group?", "Customer Groups", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
                         {
-                            CustomerGroup cusGroup1 = (CustomerGroup)gridTab1View.GetFocusedRow();
-                            CustomerGroupData.Delete(cusGroup1.GroupID);
+                            CustomerGroup groupToDelete = (CustomerGroup)gridTab1View.GetFocusedRow();
+                            CustomerGroupData.Delete(groupToDelete.GroupID);
                         }
                         break;
                 }

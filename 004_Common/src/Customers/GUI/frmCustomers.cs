@@ -11,10 +11,9 @@ namespace Common.Customers.GUI
     partial class frmCustomers : XtraForm
     {        
         /// <summary>
-        /// new popupItems() gives the enum's zero value, None, so until something assigns this
-        /// field it reads as "no lookup chosen".
+        /// Reads as "no lookup chosen" until something assigns this field.
         /// </summary>
-        popupItems _popupItem = new popupItems();        
+        popupItems _popupItem = popupItems.None;        
 
         /// <summary>
         /// Holds no value until assigned, so it starts as null. Compare it with null or use

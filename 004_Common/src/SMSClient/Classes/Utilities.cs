@@ -62,13 +62,13 @@ namespace SMSClient.Classes
         {
             // Joins up to two levels of inner exception with CRLF; deeper levels are dropped.
             string strMessage = ex.Message;
-            Exception iException = ex.InnerException;
-            if (iException != null)
+            Exception innerException = ex.InnerException;
+            if (innerException != null)
             {
-                strMessage = strMessage + "\r\n" + iException.Message;
-                Exception iException2 = iException.InnerException;
-                if (iException2 != null)
-                    strMessage = strMessage + "\r\n" + iException2.Message;
+                strMessage = strMessage + "\r\n" + innerException.Message;
+                Exception innermostException = innerException.InnerException;
+                if (innermostException != null)
+                    strMessage = strMessage + "\r\n" + innermostException.Message;
             }
             return strMessage;
         }
