@@ -87,13 +87,11 @@ namespace Common.BaseFormDefault
         {
             set
             {
-                bool boolTrue = true;
-
                 // A true value makes Print View always visible and false hides it. The property
                 // has no getter, so callers cannot read the current state back.
                 if (value)
                 {
-                    if (value == boolTrue)
+                    if (value == true)
                         barButtonItemPrintView.Visibility =
                             DevExpress.XtraBars.BarItemVisibility.Always;
                 }
