@@ -23,7 +23,7 @@ namespace SMSClient
             ShowProgressPanel = true;
         }
 
-        private void frmTemplates_Load(object sender, EventArgs e)
+        private void frmTemplatesEnquiry_Load(object sender, EventArgs e)
         {
             // This skips the data load while the form is hosted in the designer.
             if (!DesignMode)
@@ -341,7 +341,7 @@ namespace SMSClient
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmTemplatesEnquiry";
             this.Text = "Templates";
-            this.Load += new System.EventHandler(this.frmTemplates_Load);
+            this.Load += new System.EventHandler(this.frmTemplatesEnquiry_Load);
             ((System.ComponentModel.ISupportInitialize)(this.panel1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.styleController1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.barManager1)).EndInit();
