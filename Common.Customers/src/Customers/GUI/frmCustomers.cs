@@ -91,7 +91,7 @@ namespace Common.Customers.GUI
         private DevExpress.XtraEditors.ComboBoxEdit cboTypeOfBusiness;
         private DevExpress.XtraEditors.ComboBoxEdit cboBankRiskCode;
         /// <summary>
-        /// gridView1 and gridView2 are the views of the two grids, gridOwners and gridTradeRef. The
+        /// gridView1 and gridView2 are the views of the two grids, gridTradeRef and gridOwners. The
         /// gcRef columns belong to the trade reference grid and the gcDir columns to the owner
         /// grid.
         /// </summary>
